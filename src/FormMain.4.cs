@@ -1,0 +1,967 @@
+#region Using Directives
+
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Data.OleDb;
+using fRename.Properties;
+using System.Security.AccessControl;
+using System.Security.Principal;
+using System.Security.Permissions;
+using System.Collections.Generic;
+
+#endregion
+
+namespace fRename
+{
+public partial class FormMain : Form
+{
+	public def g_def = new def();
+	public itemValue g_item = new itemValue();
+	public historyValue g_history = new historyValue();
+	public UserSettingList g_user = new UserSettingList();
+	public optionValue g_option = new optionValue();
+	public formValue g_form = new formValue();
+	public DataSetLog g_dsLog = new DataSetLog();
+	private ArrayList g_folderList = new ArrayList();
+
+	public FormMain()
+	{
+		//
+		// Windows フォーム デザイナ サポートに必要です。
+		//
+		InitializeComponent();
+	}
+
+	private void FormMain_Load(object sender, EventArgs e)
+	{
+		//リストビューのソートを可能にする
+		this.columnSorterFile = new ListViewColumnSorter();
+		this.listViewFile.ListViewItemSorter = this.columnSorterFile;
+
+		//リストビューのソートを可能にする
+		this.columnSorterEdit = new ListViewColumnSorter();
+		this.listViewEdit.ListViewItemSorter = this.columnSorterEdit;
+
+		init();
+	}
+	private void listViewFile_MouseEnter(object sender, EventArgs e)
+	{
+		// Focus is not taken while a label is being edited, since that would end the edit.
+		if (g_labelEdit == false)
+		{
+			//リストビューにフォーカスを合わせる
+			this.listViewFile.Focus();
+		}
+	}
+
+	private void listViewFile_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e)
+	{
+		//幅が 0 なら 0 に戻す（0の時のみ）
+		if (listViewFile.Columns[e.ColumnIndex].Width == 0)
+		{
+			// A width of 0 marks a column hidden from the column menu. Cancelling keeps it hidden
+			// instead of letting a drag reveal it.
+			e.NewWidth = this.listViewFile.Columns[e.ColumnIndex].Width;
+			e.Cancel = true;
+		}
+	}
+
+	private void listViewFile_ColumnClick(object sender, ColumnClickEventArgs e)
+	{
+		// クリックされた列が、以前にクリックされた列と同じかどうか、
+		// 以前の並び替え方を判定する
+		if (e.Column == this.columnSorterFile.SortColumn)
+		{
+			//クリックされた列が以前にクリックされた列と同じ場合、
+			//並び替え方を反対にする
+			if (this.columnSorterFile.Order == SortOrder.Ascending)
+				this.columnSorterFile.Order = SortOrder.Descending;
+			else
+				this.columnSorterFile.Order = SortOrder.Ascending;
+		}
+		else
+		{
+			//クリックされた列が以前にクリックされた列と異なる場合、
+			//新しい列を昇順に並び替える 
+			this.columnSorterFile.SortColumn = e.Column;
+			this.columnSorterFile.Order = SortOrder.Ascending;
+		}
+
+		//リストビューのソートを行う
+		this.listViewFile.Sort();
+	}
+
+	private void listViewEdit_ColumnClick(object sender, ColumnClickEventArgs e)
+	{
+		// The sorter is reattached first, because it is nulled after each sort and during moves.
+		listViewEdit.ListViewItemSorter = columnSorterEdit;
+
+		//クリックされた列が、以前にクリックされた列と同じかどうか、
+		//以前の並び替え方を判定する
+		if (e.Column == this.columnSorterEdit.SortColumn)
+		{
+			//クリックされた列が以前にクリックされた列と同じ場合、
+			//並び替え方を反対にする
+			if (this.columnSorterEdit.Order == SortOrder.Ascending)
+				this.columnSorterEdit.Order = SortOrder.Descending;
+			else
+				this.columnSorterEdit.Order = SortOrder.Ascending;
+		}
+		else
+		{
+			//クリックされた列が以前にクリックされた列と異なる場合、
+			//新しい列を昇順に並び替える
+			this.columnSorterEdit.SortColumn = e.Column;
+			this.columnSorterEdit.Order = SortOrder.Ascending;
+		}
+
+		//リストビューのソートを行う
+		this.listViewEdit.Sort();
+
+		//並替後の編集
+		listViewEdit.ListViewItemSorter = null;
+		editListViewEdit();
+	}
+
+	private void listViewEdit_MouseEnter(object sender, EventArgs e)
+	{
+		//リストビューにフォーカスを合わせる
+		this.listViewEdit.Focus();
+	}
+
+	private void listViewEdit_ColumnWidthChanging(object sender, ColumnWidthChangingEventArgs e)
+	{
+		//幅が 0 なら 0 に戻す（0の時のみ）
+		if (listViewEdit.Columns[e.ColumnIndex].Width == 0)
+		{
+			e.NewWidth = this.listViewEdit.Columns[e.ColumnIndex].Width;
+			e.Cancel = true;
+		}
+	}
+
+	private void listViewFile_DragEnter(object sender, DragEventArgs e)
+	{
+		e.Effect = DragDropEffects.All;
+	}
+
+	private void listViewFile_DragDrop(object sender, DragEventArgs e)
+	{
+		if (e.Data.GetDataPresent(DataFormats.FileDrop))
+		{
+			string[] path = (string[])e.Data.GetData(DataFormats.FileDrop);
+			// Only the first dropped path is looked at, and nothing happens unless it is a folder.
+			FileAttributes attr = File.GetAttributes(path[0]);  //item[0]の項目のフォルダを開く
+			if ((attr & FileAttributes.Directory) == FileAttributes.Directory)
+			{
+				comboBoxOldFolder.Text = path[0];
+				makeItemValueHistory(comboBoxOldFolder);	//comboBoxOldFolder形式で履歴保存
+				if (checkBoxFixNewFolder.Checked == false)
+				{
+					// Unless the target folder is fixed, the target follows the source, so names
+					// are converted within the same folder.
+					comboBoxNewFolder.Text = comboBoxOldFolder.Text;
+					makeItemValueHistory(comboBoxNewFolder);//comboBoxOldFolder形式で履歴保存
+					editListViewEdit();
+				}
+				setFileList(comboBoxOldFolder.Text);
+				editStatus();
+				g_item.oldFolderPath = comboBoxOldFolder.Text;
+				g_item.newFolderPath = comboBoxNewFolder.Text;
+			}
+		}
+	}
+
+	private void buttonOldFolder_Click(object sender, EventArgs e)
+	{
+		folderBrowserDialog1.Description = Resources.DlgTitleSelectOldFolder;
+		folderBrowserDialog1.ShowNewFolderButton = false;//フォルダの新規がリストに反映されない
+		DialogResult dr = folderBrowserDialog1.ShowDialog();
+		if (dr == DialogResult.OK)
+		{
+			comboBoxOldFolder.Text = folderBrowserDialog1.SelectedPath;
+			makeItemValueHistory(comboBoxOldFolder);	//comboBoxOldFolder形式で履歴保存
+			if (checkBoxFixNewFolder.Checked == false)
+			{
+				comboBoxNewFolder.Text = comboBoxOldFolder.Text;
+				makeItemValueHistory(comboBoxNewFolder);	//comboBoxOldFolder形式で履歴保存
+
+				editListViewEdit();
+			}
+			setFileList(comboBoxOldFolder.Text);
+			editStatus();
+			g_item.oldFolderPath = comboBoxOldFolder.Text;
+			g_item.newFolderPath = comboBoxNewFolder.Text;
+		}
+	}
+
+	private void comboBoxOldFolder_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		//フォルダが存在するか(タイプ入力でも)
+		if (setFileList(comboBoxOldFolder.Text) == true)
+		{
+			if (checkBoxFixNewFolder.Checked == false)
+			{
+				comboBoxNewFolder.Text = comboBoxOldFolder.Text;
+				makeItemValueHistory(comboBoxNewFolder);//comboBoxOldFolder形式で履歴保存
+				editListViewEdit();
+			}
+			setFileList(comboBoxOldFolder.Text);
+			editStatus();
+			g_item.oldFolderPath = comboBoxOldFolder.Text;
+			g_item.newFolderPath = comboBoxNewFolder.Text;
+		}
+	}
+
+	private void comboBoxOldFolder_KeyPress(object sender, KeyPressEventArgs e)
+	{
+		if (e.KeyChar == '\r')
+		{
+			if (checkBoxFixNewFolder.Checked == false)
+			{
+				comboBoxNewFolder.Text = comboBoxOldFolder.Text;
+				makeItemValueHistory(comboBoxNewFolder);//comboBoxOldFolder形式で履歴保存
+				editListViewEdit();
+			}
+			setFileList(comboBoxOldFolder.Text);
+			editStatus();
+			g_item.oldFolderPath = comboBoxOldFolder.Text;
+			g_item.newFolderPath = comboBoxNewFolder.Text;
+		}
+	}
+
+	private void buttonNewFolder_Click(object sender, EventArgs e)
+	{
+		folderBrowserDialog1.Description = Resources.DlgTitleSelectNewFolder;
+		folderBrowserDialog1.ShowNewFolderButton = true;
+		DialogResult dr = folderBrowserDialog1.ShowDialog();
+		if (dr == DialogResult.OK)
+		{
+			comboBoxNewFolder.Text = folderBrowserDialog1.SelectedPath;
+			makeItemValueHistory(comboBoxNewFolder);//comboBoxOldFolder形式で履歴保存
+			editListViewEdit();
+			editStatus();
+			g_item.newFolderPath = comboBoxNewFolder.Text;
+		}
+	}
+
+	private void comboBoxNewFolder_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		if (Directory.Exists(comboBoxNewFolder.Text) == true)
+		{
+			editStatus();
+			g_item.newFolderPath = comboBoxNewFolder.Text;
+			editListViewEdit();
+		}
+		else
+		{
+			MessageBox.Show(Resources.Code02, Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+		}
+	}
+
+	private void comboBoxNewFolder_KeyPress(object sender, KeyPressEventArgs e)
+	{
+		if (e.KeyChar == '\r')
+		{
+			editStatus();
+			g_item.newFolderPath = comboBoxNewFolder.Text;
+			editListViewEdit();
+		}
+	}
+
+	private void toolStripComboBoxWildCard_KeyPress(object sender, KeyPressEventArgs e)
+	{
+		if (e.KeyChar == '\r')
+		{
+			bool bNotFound = true;
+			foreach (Object item in toolStripComboBoxWildCard.Items)
+			{
+				if (item.ToString() == toolStripComboBoxWildCard.Text)
+				{
+					bNotFound = false;
+				}
+			}
+			if (bNotFound == true)
+			{
+				// The history keeps at most 10 entries, newest first. When full, the oldest at
+				// index 9 is dropped before the new text is inserted at 0.
+				if (toolStripComboBoxWildCard.Items.Count < 10)
+				{
+					toolStripComboBoxWildCard.Items.Insert(0, toolStripComboBoxWildCard.Text);
+				}
+				else
+				{
+					toolStripComboBoxWildCard.Items.RemoveAt(9);
+					toolStripComboBoxWildCard.Items.Insert(0, toolStripComboBoxWildCard.Text);
+				}
+			}
+			setFileList(comboBoxOldFolder.Text);
+		}
+	}
+	private void toolStripComboBoxWildCard_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		setFileList(comboBoxOldFolder.Text);
+	}
+	private void toolStripButtonLsitUpdate_Click(object sender, EventArgs e)
+	{
+		setFileList(comboBoxOldFolder.Text);
+	}
+	
+	private void toolStripMenuItemSelectFolder_CheckedChanged(object sender, EventArgs e)
+	{
+		setFileList(comboBoxOldFolder.Text);
+	}
+
+	private void toolStripMenuItemSelectFile_CheckStateChanged(object sender, EventArgs e)
+	{
+		setFileList(comboBoxOldFolder.Text);
+	}
+
+
+	private void toolStripButtonListSelect_Click(object sender, EventArgs e)
+	{
+		//画面の乱れを防ぐためリストビューの描画を一時停止する
+		this.listViewFile.BeginUpdate();
+		this.listViewEdit.BeginUpdate();
+		//リストビューのソートを止める（遅くなるため）
+		this.listViewFile.ListViewItemSorter = null;
+		this.listViewEdit.ListViewItemSorter = null;
+
+		foreach (ListViewItem item in listViewFile.SelectedItems)
+		{
+			ListViewItem g = new ListViewItem(item.Text);	//0=old_name
+			// In the file list the type flag is column 9 ("D" = folder). In the edit list it moves
+			// to column 14, because of the new-name, date and time slots added here.
+			if (item.SubItems[9].Text == "D")
+			{
+				g.ImageIndex = 2;//アイコンをフォルダ
+			}
+			else
+			{
+				g.ImageIndex = 3;//アイコンをファイル
+			}
+			// SubItems are reused rather than copied. The edit row is laid out as old
+			// name/path/date/time, new name, then alternating old/new pairs for dates, plus size,
+			// type, attributes, hidden, security and four blank tail columns.
+			g.SubItems.Add(item.SubItems[1]);	//1=old_path
+			g.SubItems.Add(item.SubItems[2]);	//2=old_date
+			g.SubItems.Add(item.SubItems[3]);	//3=old_time
+			g.SubItems.Add("");
+			
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[4]);	//new_date
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[5]);	//new_time
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[6]);	//create_date
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[7]);	//create_time
+
+			g.SubItems.Add(item.SubItems[8]);	//current_size
+			g.SubItems.Add(item.SubItems[9]); //type              //★fileconvert速度の為
+			g.SubItems.Add(item.SubItems[10]);	//attribute
+			g.SubItems.Add(item.SubItems[12]);  //cAttributes       //★fileconvert速度の為
+			g.SubItems.Add(item.SubItems[11]);	//hidden
+			g.SubItems.Add(item.SubItems[13]);  //security          //★fileconvert速度の為
+
+			g.SubItems.Add("");//function
+			g.SubItems.Add("");//★直接実行
+			g.SubItems.Add("");//memo
+			g.SubItems.Add("");//memo
+
+			this.listViewEdit.Items.Add(g);
+			//取り込んだ項目は消す
+			item.Selected = false;	//計算を軽くする為の操作
+			// The row is deselected before removal so that removing it costs less.
+			item.Remove();
+		}
+		//リストビューのソートを戻す
+		this.listViewFile.ListViewItemSorter = this.columnSorterFile;
+		this.listViewEdit.ListViewItemSorter = this.columnSorterEdit;
+		//リストビューの描画を再開する
+		this.listViewFile.EndUpdate();
+		this.listViewEdit.EndUpdate();
+
+		toolStripStatusLabelOldItemCount.Text = string.Format("{0:#,0}", this.listViewFile.Items.Count);
+		toolStripStatusLabelTmpItemCount.Text = string.Format("{0:#,0}", this.listViewEdit.Items.Count);
+		
+		editListViewEdit();
+	}
+	private void toolStripButtonListSelectAll_Click(object sender, EventArgs e)
+	{
+		//画面の乱れを防ぐためリストビューの描画を一時停止する
+		this.listViewFile.BeginUpdate();
+		this.listViewEdit.BeginUpdate();
+		//リストビューのソートを止める（遅くなるため）
+		this.listViewFile.ListViewItemSorter = null;
+		this.listViewEdit.ListViewItemSorter = null;
+
+		foreach (ListViewItem item in listViewFile.Items)
+		{
+			ListViewItem g = new ListViewItem(item.Text);	//0=old_name
+			if (item.SubItems[9].Text == "D")
+			{
+				g.ImageIndex = 2;//アイコンをフォルダ
+			}
+			else
+			{
+				g.ImageIndex = 3;//アイコンをファイル
+			}
+			g.SubItems.Add(item.SubItems[1]);	//1=old_path
+			g.SubItems.Add(item.SubItems[2]);	//2=old_date
+			g.SubItems.Add(item.SubItems[3]);	//3=old_time
+			g.SubItems.Add("");
+
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[4]);	//new_date
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[5]);	//new_time
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[6]);	//create_date
+			g.SubItems.Add("");
+			g.SubItems.Add(item.SubItems[7]);	//create_time
+
+			g.SubItems.Add(item.SubItems[8]);	//current_size
+			g.SubItems.Add(item.SubItems[9]); //type              //fileconvert速度の為
+			g.SubItems.Add(item.SubItems[10]);	//attribute
+			g.SubItems.Add(item.SubItems[12]);  //cAttributes       //fileconvert速度の為
+			g.SubItems.Add(item.SubItems[11]);	//hidden
+			g.SubItems.Add(item.SubItems[13]);  //security          //fileconvert速度の為
+			g.SubItems.Add("");//function
+			g.SubItems.Add("");//★直接実行
+			g.SubItems.Add("");//memo
+			g.SubItems.Add("");//memo
+
+			this.listViewEdit.Items.Add(g);
+			//取り込んだ項目は消す
+			item.Remove();
+		}
+		//リストビューのソートを戻す
+		this.listViewFile.ListViewItemSorter = this.columnSorterFile;
+		this.listViewEdit.ListViewItemSorter = this.columnSorterEdit;
+		//リストビューの描画を再開する
+		this.listViewFile.EndUpdate();
+		this.listViewEdit.EndUpdate();
+
+		toolStripStatusLabelOldItemCount.Text = string.Format("{0:#,0}", this.listViewFile.Items.Count);
+		toolStripStatusLabelTmpItemCount.Text = string.Format("{0:#,0}", this.listViewEdit.Items.Count);
+
+		editListViewEdit();
+	}
+
+	private void toolStripButtonListDelete_Click(object sender, EventArgs e)
+	{
+		this.listViewFile.BeginUpdate();
+		this.listViewEdit.BeginUpdate();
+		//リストビューのソートを止める（遅くなるため）
+		this.listViewFile.ListViewItemSorter = null;
+		this.listViewEdit.ListViewItemSorter = null;
+
+		foreach (ListViewItem item in listViewEdit.SelectedItems)
+		{
+			// Blank dummy rows do not exist in the source folder, so they are dropped instead of
+			// going back to the file list.
+			if (item.SubItems[0].Text == Resources.FileNameDummy)
+			{
+				item.Selected = false;	//計算を軽くする為の操作
+				item.Remove();
+			}
+			else
+			{
+				ListViewItem g = new ListViewItem(item.Text);
+				if (item.SubItems[14].Text == "D")
+				{
+					g.ImageIndex = 2;//アイコンをフォルダ
+				}
+				else
+				{
+					g.ImageIndex = 3;//アイコンをファイル
+				}
+				g.SubItems.Add(item.SubItems[1]);
+				g.SubItems.Add(item.SubItems[2]);
+				g.SubItems.Add(item.SubItems[3]);
+				// Only the old-value columns of the edit row are taken back, so the rebuilt row
+				// has the file list layout again. Columns 4, 5, 7, 9, 11 and the tail columns are
+				// dropped.
+				g.SubItems.Add(item.SubItems[6]);
+				g.SubItems.Add(item.SubItems[8]);
+				g.SubItems.Add(item.SubItems[10]);
+				g.SubItems.Add(item.SubItems[12]);
+				g.SubItems.Add(item.SubItems[13]);
+				g.SubItems.Add(item.SubItems[14]);
+				g.SubItems.Add(item.SubItems[15]);
+				g.SubItems.Add(item.SubItems[16]);
+				g.SubItems.Add(item.SubItems[17]);
+				g.SubItems.Add(item.SubItems[18]);
+				this.listViewFile.Items.Add(g);
+				//取り込んだ項目は消す
+				item.Selected = false;	//計算を軽くする為の操作
+				item.Remove();
+			}
+		}
+		//リストビューのソートを戻す
+		this.listViewFile.ListViewItemSorter = this.columnSorterFile;
+		this.listViewEdit.ListViewItemSorter = this.columnSorterEdit;
+		//リストビューの描画を再開する
+		this.listViewFile.EndUpdate();
+		this.listViewEdit.EndUpdate();
+
+		toolStripStatusLabelOldItemCount.Text = string.Format("{0:#,0}", this.listViewFile.Items.Count);
+		toolStripStatusLabelTmpItemCount.Text = string.Format("{0:#,0}", this.listViewEdit.Items.Count);
+
+		editListViewEdit();
+	}
+
+	private void toolStripButtonListDeleteAll_Click(object sender, EventArgs e)
+	{
+		this.listViewFile.BeginUpdate();
+		this.listViewEdit.BeginUpdate();
+		//リストビューのソートを止める（遅くなるため）
+		this.listViewFile.ListViewItemSorter = null;
+		this.listViewEdit.ListViewItemSorter = null;
+
+		foreach (ListViewItem item in listViewEdit.Items)
+		{
+			if (item.SubItems[0].Text == Resources.FileNameDummy)
+			{
+				item.Remove();
+			}
+			else
+			{
+				ListViewItem g = new ListViewItem(item.Text);
+				if (item.SubItems[14].Text == "D")
+				{
+					g.ImageIndex = 2;//アイコンをフォルダ
+				}
+				else
+				{
+					g.ImageIndex = 3;//アイコンをファイル
+				}
+				g.SubItems.Add(item.SubItems[1]);
+				g.SubItems.Add(item.SubItems[2]);
+				g.SubItems.Add(item.SubItems[3]);
+				g.SubItems.Add(item.SubItems[6]);
+				g.SubItems.Add(item.SubItems[8]);
+				g.SubItems.Add(item.SubItems[10]);
+				g.SubItems.Add(item.SubItems[12]);
+				g.SubItems.Add(item.SubItems[13]);
+				g.SubItems.Add(item.SubItems[14]);
+				g.SubItems.Add(item.SubItems[15]);
+				g.SubItems.Add(item.SubItems[16]);
+				g.SubItems.Add(item.SubItems[17]);
+				g.SubItems.Add(item.SubItems[18]);
+				this.listViewFile.Items.Add(g);
+				//取り込んだ項目は消す
+				item.Remove();
+			}
+		}
+		//リストビューのソートを戻す
+		this.listViewFile.ListViewItemSorter = this.columnSorterFile;
+		this.listViewEdit.ListViewItemSorter = this.columnSorterEdit;
+		//リストビューの描画を再開する
+		this.listViewFile.EndUpdate();
+		this.listViewEdit.EndUpdate();
+
+		toolStripStatusLabelOldItemCount.Text = string.Format("{0:#,0}", this.listViewFile.Items.Count);
+		toolStripStatusLabelTmpItemCount.Text = string.Format("{0:#,0}", this.listViewEdit.Items.Count);
+		editListViewEdit();
+	}
+
+	private void toolStripButtonListTop_Click(object sender, EventArgs e)
+	{
+		this.listViewEdit.BeginUpdate();
+
+		int insertpos = 0;
+		foreach (ListViewItem item in listViewEdit.SelectedItems)
+		{
+			// Each pass inserts a clone at insertpos and then removes the original. The original
+			// always sits below insertpos, so removing it does not shift the clone. Selected rows
+			// end up at 0, 1, 2… in their current selection order.
+			listViewEdit.Items.Insert(insertpos, (ListViewItem)item.Clone());
+			item.Remove();
+			listViewEdit.Items[insertpos].Selected = true;
+			insertpos++;
+		}
+
+		this.listViewEdit.EndUpdate();
+		editListViewEdit();
+	}
+
+	private void toolStripButtonListBottom_Click(object sender, EventArgs e)
+	{
+		this.listViewEdit.BeginUpdate();
+
+		foreach (ListViewItem item in listViewEdit.SelectedItems)
+		{
+			listViewEdit.Items.Insert(listViewEdit.Items.Count, (ListViewItem)item.Clone());
+			item.Remove();
+			listViewEdit.Items[listViewEdit.Items.Count - 1].Selected = true;
+		}
+
+		this.listViewEdit.EndUpdate();
+		editListViewEdit();
+	}
+
+	private void toolStripButtonListUp_Click(object sender, EventArgs e)
+	{
+		this.listViewEdit.BeginUpdate();
+
+		int insertpos;
+
+		foreach (ListViewItem item in listViewEdit.SelectedItems)
+		{
+			// The clone goes in one place above the row, and the original, now one lower, is
+			// removed. A row already at 0 is clamped, so it is reinserted at 0 and does not move.
+			insertpos = item.Index - 1;
+			if (insertpos < 0)
+			{
+				insertpos = 0;
+			}
+			listViewEdit.Items.Insert(insertpos, (ListViewItem)item.Clone());
+			item.Remove();
+			listViewEdit.Items[insertpos].Selected = true;
+		}
+
+		this.listViewEdit.EndUpdate();
+		editListViewEdit();
+	}
+
+	private void toolStripButtonListDown_Click(object sender, EventArgs e)
+	{
+		this.listViewEdit.BeginUpdate();
+
+		// This loop walks from the bottom up so that a row just moved down is not reached again in
+		// the same pass. For example, two selected rows at 3 and 4 become 4 and 5, instead of row
+		// 3 being pushed twice.
+		for (int i = listViewEdit.Items.Count - 1; i >= 0; i--)
+		{
+			// Inserting at i+2 and then removing index i leaves the row at i+1. The last row fails
+			// the i+2 <= Count test, so it stays where it is.
+			if (listViewEdit.Items[i].Selected == true && i + 2 <= listViewEdit.Items.Count)
+			{
+				listViewEdit.Items.Insert(i + 2, (ListViewItem)listViewEdit.Items[i].Clone());
+				listViewEdit.Items[i + 2].Selected = true;
+				listViewEdit.Items[i].Remove();
+			}
+		}
+
+		this.listViewEdit.EndUpdate();
+		editListViewEdit();
+	}
+
+	private void toolStripButtonListInsert_Click(object sender, EventArgs e)
+	{
+		this.listViewEdit.BeginUpdate();
+
+		ListViewItem g = new ListViewItem(Resources.FileNameDummy);
+		g.Font = listViewEdit.Font;
+		g.ImageIndex = 4;
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		// A blank row's dates are DateTime.MinValue written in the resource time format.
+		g.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));
+		g.SubItems.Add("");
+		g.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));		//デフォルト
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		g.SubItems.Add("");
+		foreach (ListViewItem item in listViewEdit.SelectedItems)
+		{
+			listViewEdit.Items.Insert(item.Index, (ListViewItem)g.Clone());
+			// In group mode with group select, one blank row is inserted above the first selected
+			// row only.
+			if (checkBoxGroupMode.Checked == true && checkBoxGroupSelect.Checked == true)
+			{
+				//複数同時選択では、一つだけ行挿入する（無駄にならないように）
+				break;
+			}
+		}
+
+		this.listViewEdit.EndUpdate();
+		editListViewEdit();
+	}
+
+	private void listViewEdit_MouseClick(object sender, MouseEventArgs e)
+	{
+		this.listViewEdit.BeginUpdate();
+
+		if (checkBoxGroupSelect.Enabled == true && checkBoxGroupSelect.Checked == true)
+		{
+			// The selection is widened to the contiguous run of rows whose name without extension
+			// matches the first selected row. Each scan stops at the first row that differs.
+			int group_first = 0;
+			string filename = "";
+			foreach (ListViewItem item in listViewEdit.SelectedItems)
+			{
+				group_first = item.Index;
+				filename = Path.GetFileNameWithoutExtension(item.SubItems[0].Text);
+				break;
+			}
+
+			//下方検索
+			if (filename != Resources.FileNameDummy)
+			{
+				int index;
+				index = group_first;
+				// This scan walks toward index 0 and stops at row 0.
+				while (true)
+				{
+					if (filename == Path.GetFileNameWithoutExtension(listViewEdit.Items[index].SubItems[0].Text))
+					{
+						listViewEdit.Items[index].Selected = true;
+					}
+					else
+					{
+						break;
+					}
+					if (index <= 0)
+					{
+						break;
+					}
+					index--;
+				}
+				//上方検索
+				index = group_first;
+				// This scan walks toward the end and stops at the last row.
+				while (true)
+				{
+					if (filename == Path.GetFileNameWithoutExtension(listViewEdit.Items[index].SubItems[0].Text))
+					{
+						listViewEdit.Items[index].Selected = true;
+					}
+					else
+					{
+						break;
+					}
+					if (index + 1 >= listViewEdit.Items.Count)
+					{
+						break;
+					}
+					index++;
+				}
+			}
+		}
+		this.listViewEdit.EndUpdate();
+	}
+
+	private void ToolStripMenuItemColumnsFile_CheckedChanged(object sender, EventArgs e)
+	{
+		ToolStripMenuItem st = (ToolStripMenuItem)sender;
+		// The menu Tag holds 100 plus the column index. For example, Tag "103" selects
+		// columnsFile[3]. A column being shown again gets its default width when its saved width
+		// is 0.
+		int columnPos = int.Parse(st.Tag.ToString()) - 100;
+		if (st.Checked)
+		{
+			if (g_option.columnsFile[columnPos].usrWidth == 0)
+			{
+				g_option.columnsFile[columnPos].usrWidth = g_option.columnsFile[columnPos].defWidth;
+			}
+		}
+		else
+		{
+			g_option.columnsFile[columnPos].usrWidth = 0;
+		}
+		g_option.setColumnsWidth(this);
+		g_option.setColumnsPos(this);
+	}
+
+	private void ToolStripMenuItemColumnsEdit_CheckedChanged(object sender, EventArgs e)
+	{
+		ToolStripMenuItem st = (ToolStripMenuItem)sender;
+		// The edit list tags are offset by 200. For example, "205" selects columnsEdit[5].
+		int columnPos = int.Parse(st.Tag.ToString()) - 200;
+		if (st.Checked)
+		{
+			if (g_option.columnsEdit[columnPos].usrWidth == 0)
+			{
+				g_option.columnsEdit[columnPos].usrWidth = g_option.columnsEdit[columnPos].defWidth;
+			}
+		}
+		else
+		{
+			g_option.columnsEdit[columnPos].usrWidth = 0;
+		}
+		g_option.setColumnsWidth(this);
+		g_option.setColumnsPos(this);
+	}
+
+	private void toolStripButtonExcute_Click(object sender, EventArgs e)
+	{
+		
+		// The checks run in order: an empty list, then the source folder, then the target folder.
+		// Only the first failure is reported.
+		if (listViewEdit.Items.Count == 0)
+		{
+			MessageBox.Show(Resources.Code03, Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			return;
+		}
+		else if (Directory.Exists(comboBoxOldFolder.Text) == false)
+		{
+			MessageBox.Show(Resources.Code04, Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			return;
+		}
+		else if (Directory.Exists(comboBoxNewFolder.Text) == false)
+		{
+			MessageBox.Show(Resources.Code05, Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			return;
+		}
+		else
+		{
+			// The pattern fields are saved to history only when a run actually starts.
+			makeItemValueHistory(comboBoxFileNameForth);	//comboBoxOldFolder形式で履歴保存
+			makeItemValueHistory(comboBoxFileNameBack);		//comboBoxOldFolder形式で履歴保存
+			makeItemValueHistory(comboBoxExtension);		//comboBoxOldFolder形式で履歴保存
+			makeItemValueHistory(comboBoxOldString);		//comboBoxOldFolder形式で履歴保存
+			makeItemValueHistory(comboBoxNewString);		//comboBoxOldFolder形式で履歴保存
+			makeItemValueHistory(comboBoxReplace);			//comboBoxOldFolder形式で履歴保存
+			makeItemValueHistory(comboBoxInsert);			//comboBoxOldFolder形式で履歴保存
+
+			//初期化
+			toolStripStatusProgressBar.Maximum = listViewEdit.Items.Count;
+			toolStripStatusProgressBar.Value = 0;
+			g_dsLog.Clear();
+
+			// The write mode is reset before every run.
+			g_write = wmode.non;
+
+			//個別変換モード確認
+			int mode = editCode(listViewEdit.Items[0].SubItems[0].Text, listViewEdit.Items[0].SubItems[4].Text);
+			string h;
+			switch (mode)
+			{
+				case 0:
+					h = Resources.LogMode0; break;
+				case 1:
+					h = Resources.LogMode1; break;
+				case 2:
+					h = Resources.LogMode2; break;
+				default:
+					MessageBox.Show(Resources.Code28, Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+					return;
+			}
+
+			//読み込み
+			counter c = new counter();
+
+			for (int i = 0; i < listViewEdit.Items.Count; i++)
+			{
+				if (listViewEdit.Items[i].SubItems[0].Text == Resources.FileNameDummy)
+				{
+					// Dummy rows still get a log row. This keeps log row i matched to list row i,
+					// which DataTableLog[i] below relies on.
+					g_dsLog.DataTableLog.AddDataTableLogRow(
+						i,	//boundPos
+						Resources.LogTypeFile,
+						Resources.LogResultSkip,
+						mode,
+						h,
+						false, false, false,
+						false, false, false, false,
+						Resources.FileNameDummy,
+						"", "", "", "", "", "", "", "", "",
+						"", "", "", "");
+					c.skip++;
+				}
+				else
+				{
+					g_dsLog.DataTableLog.AddDataTableLogRow(
+						i,	//boundPos
+						Resources.LogTypeFile,
+						Resources.LogResultSkip,
+						mode,
+						h,
+						false, false, false,
+						false, false, false, false,
+						comboBoxOldFolder.Text + "\\" + listViewEdit.Items[i].SubItems[0].Text, 	//FromFullPath
+						listViewEdit.Items[i].SubItems[6].Text,	//FromCreateTime
+						listViewEdit.Items[i].SubItems[8].Text,	//FromUpdateTime
+						listViewEdit.Items[i].SubItems[10].Text,	//FromSize
+						listViewEdit.Items[i].SubItems[12].Text,	//FromAttribute
+						listViewEdit.Items[i].SubItems[15].Text,	//FromHidden
+						listViewEdit.Items[i].SubItems[17].Text,	//FromSecurity
+						comboBoxNewFolder.Text + "\\" + listViewEdit.Items[i].SubItems[4].Text,	//ToFullPath
+						listViewEdit.Items[i].SubItems[7].Text,	//ToCreateTime
+						listViewEdit.Items[i].SubItems[9].Text,	//ToUpdateTime
+						listViewEdit.Items[i].SubItems[11].Text,	//ToFinalTime
+						listViewEdit.Items[i].SubItems[19].Text,	//ToAttribute
+						listViewEdit.Items[i].SubItems[21].Text,	//ToHidden//★直接実行
+						listViewEdit.Items[i].SubItems[22].Text);	//ToSecurity
+					// If the row is a folder it goes through convertFolder, otherwise convertFile,
+					// and the log row's Type is set to match.
+					cresult r = cresult.skip;
+					if (listViewEdit.Items[i].SubItems[14].Text == "D")
+					{
+						g_dsLog.DataTableLog[i].Type = Resources.LogTypeFolder;
+						r = convertFolder(g_dsLog.DataTableLog[i]);
+					}
+					else
+					{
+						g_dsLog.DataTableLog[i].Type = Resources.LogTypeFile;
+						r = convertFile(g_dsLog.DataTableLog[i]);
+					}
+					switch(r)
+					{
+						case cresult.success:
+							g_dsLog.DataTableLog[i].Result = Resources.LogResultSuccess;
+							c.success++;
+							break;
+						case cresult.@partial:
+							g_dsLog.DataTableLog[i].Result = Resources.LogResultPartial;
+							c.@partial++;
+							break;
+						case cresult.failure:
+							g_dsLog.DataTableLog[i].Result = Resources.LogResultFailure;
+							c.failure++;
+							break;
+						// Any result outside the three known values is counted as a failure and
+						// also reported.
+						default:
+							g_dsLog.DataTableLog[i].Result = Resources.LogResultFailure;
+							c.failure++;
+							MessageBox.Show(Resources.Code30, Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+							break;
+					}
+					// The bar moves only for real entries. A run that ends on dummy rows leaves it
+					// short of Maximum until it is reset below.
+					toolStripStatusProgressBar.Value = 1 + i;
+				}
+			}
+			g_finishTime = DateTime.Now;
+			toolStripStatusLabelOldItemCount.Text = string.Format("{0:#,0}", listViewFile.Items.Count);
+			toolStripStatusLabelTmpItemCount.Text = string.Format("{0:#,0}", listViewEdit.Items.Count);
+
+			string checkLogFolder = g_option.checkLogFolderPath(true);
+			DlgLogList dlg = new DlgLogList(g_dsLog, c, checkLogFolder, g_finishTime);
+			DialogResult uselog = dlg.ShowDialog();
+			// Answering Yes in the log dialog undoes the run that just finished.
+			if (uselog == DialogResult.Yes)
+			{
+				//アンドゥ
+				undoFile();
+			}
+			//再読込
+			setFileList(comboBoxOldFolder.Text);
+			toolStripStatusProgressBar.Value = 0;	
+		}
+	}
+}
+
+}
