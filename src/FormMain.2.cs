@@ -22,10 +22,10 @@ namespace fRename
             {
                 //名称書き換え
                 case 0:
-                    // The comparison ignores case, so a change of letter case alone moves nothing.
-                    // The row still counts as a success, so the timestamp and attribute steps
-                    // below run, while FFile records that the file itself was not touched.
-                    if (drLog.OldPath.ToLower() == drLog.NewPath.ToLower())
+                    // An unchanged path moves nothing. The row still counts as a success, so the
+                    // timestamp and attribute steps below run, while FFile records that the file
+                    // itself was not touched. A change of letter case alone is moved.
+                    if (drLog.OldPath == drLog.NewPath)
                     {
                         drLog.FFile = false;
                         result = cresult.success;

@@ -364,8 +364,8 @@ public partial class FormMain : Form
 			g.SubItems.Add(item.SubItems[8]);	//current_size
 			g.SubItems.Add(item.SubItems[9]); //type              //★fileconvert速度の為
 			g.SubItems.Add(item.SubItems[10]);	//attribute
-			g.SubItems.Add(item.SubItems[12]);  //cAttributes       //★fileconvert速度の為
-			g.SubItems.Add(item.SubItems[11]);	//hidden
+			g.SubItems.Add(item.SubItems[11]);  //cAttributes       //★fileconvert速度の為
+			g.SubItems.Add(item.SubItems[12]);	//hidden
 			g.SubItems.Add(item.SubItems[13]);  //security          //★fileconvert速度の為
 
 			g.SubItems.Add("");//function
@@ -400,7 +400,7 @@ public partial class FormMain : Form
 		this.listViewFile.ListViewItemSorter = null;
 		this.listViewEdit.ListViewItemSorter = null;
 
-		foreach (ListViewItem item in listViewFile.Items)
+		foreach (ListViewItem item in new ArrayList(listViewFile.Items))
 		{
 			ListViewItem g = new ListViewItem(item.Text);	//0=old_name
 			if (item.SubItems[9].Text == "D")
@@ -428,8 +428,8 @@ public partial class FormMain : Form
 			g.SubItems.Add(item.SubItems[8]);	//current_size
 			g.SubItems.Add(item.SubItems[9]); //type              //fileconvert速度の為
 			g.SubItems.Add(item.SubItems[10]);	//attribute
-			g.SubItems.Add(item.SubItems[12]);  //cAttributes       //fileconvert速度の為
-			g.SubItems.Add(item.SubItems[11]);	//hidden
+			g.SubItems.Add(item.SubItems[11]);  //cAttributes       //fileconvert速度の為
+			g.SubItems.Add(item.SubItems[12]);	//hidden
 			g.SubItems.Add(item.SubItems[13]);  //security          //fileconvert速度の為
 			g.SubItems.Add("");//function
 			g.SubItems.Add("");//★直接実行
@@ -524,7 +524,7 @@ public partial class FormMain : Form
 		this.listViewFile.ListViewItemSorter = null;
 		this.listViewEdit.ListViewItemSorter = null;
 
-		foreach (ListViewItem item in listViewEdit.Items)
+		foreach (ListViewItem item in new ArrayList(listViewEdit.Items))
 		{
 			if (item.SubItems[0].Text == Resources.FileNameDummy)
 			{
@@ -669,6 +669,7 @@ public partial class FormMain : Form
 		g.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));
 		g.SubItems.Add("");
 		g.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));		//デフォルト
+		g.SubItems.Add("");
 		g.SubItems.Add("");
 		g.SubItems.Add("");
 		g.SubItems.Add("");
@@ -839,8 +840,8 @@ public partial class FormMain : Form
 			toolStripStatusProgressBar.Value = 0;
 			g_dsLog.Clear();
 
-			// The write mode is reset before every run.
-			g_write = wmode.non;
+			// The write mode is reset to question before every run.
+			g_write = wmode.question;
 
 			//個別変換モード確認
 			int mode = editCode(listViewEdit.Items[0].SubItems[0].Text, listViewEdit.Items[0].SubItems[4].Text);

@@ -416,7 +416,7 @@ namespace fRename
             }
 
             // 保存先選択
-            folderBrowserDialog1.Description = Resources.DlgTitleCopy;
+            folderBrowserDialog1.Description = Resources.DlgTitleMove;
             folderBrowserDialog1.ShowNewFolderButton = true;
             string oldPath;
             string newPath;

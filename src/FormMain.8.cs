@@ -16,7 +16,9 @@ namespace fRename
         /// <summary>
         /// These modes and result kinds are used by the rename code that reports through counter.
         /// </summary>
-        public enum wmode { non, write, pass };
+        public enum wmode { question, write, pass };
+        [System.Runtime.InteropServices.DllImport("kernel32.dll", CharSet = System.Runtime.InteropServices.CharSet.Unicode)]
+        private static extern bool MoveFile(string lpExistingFileName, string lpNewFileName);
         public enum cresult { skip, success, partial, failure };
         /// <summary>
         /// Counts outcomes by kind. Every tally starts at zero.

@@ -832,7 +832,7 @@ namespace fRename
             this.radioButtonTakeCalendar.Location = new System.Drawing.Point(15, 47);
             this.radioButtonTakeCalendar.Name = "radioButtonTakeCalendar";
             this.radioButtonTakeCalendar.Size = new System.Drawing.Size(103, 21);
-            this.radioButtonTakeCalendar.TabIndex = 0;
+            this.radioButtonTakeCalendar.TabIndex = 4;
             this.radioButtonTakeCalendar.Text = "カレンダー設定";
             this.radioButtonTakeCalendar.UseVisualStyleBackColor = true;
             this.radioButtonTakeCalendar.CheckedChanged += new System.EventHandler(this.settingTakeTime_update);

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace fRename.Tests
+{
+    /// <summary>
+    /// Runs a test body on a UI thread, as the program does, and answers the modal dialogs
+    /// that FormMain opens (message boxes, the overwrite question, the log dialog).
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>Texts of the message boxes shown, in order.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>The modal forms shown (message boxes and dialogs), in order.</summary>
+        public static readonly List<Form> Dialogs = new List<Form>();
+
+        /// <summary>The answer to a dialog; null takes the default (OK, else No; Cancel for other forms).</summary>
+        public static Func<Form, string, DialogResult?> Answer;
+
+        public static void Run(Action<FormMain> body)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                Messages.Clear();
+                Dialogs.Clear();
+                var handled = new HashSet<Form>();
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerOpenDialogs(handled);
+                timer.Start();
+                FormMain form = null;
+                try
+                {
+                    form = new FormMain();
+                    form.Show();
+                    body(form);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                finally
+                {
+                    timer.Stop();
+                    Answer = null;
+                    if (form != null) form.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        private static void AnswerOpenDialogs(HashSet<Form> handled)
+        {
+            foreach (Form f in CopyOpenForms())
+            {
+                if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
+                handled.Add(f);
+                Dialogs.Add(f);
+                var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                string text = field == null ? null : (string)field.GetValue(f);
+                if (text != null) Messages.Add(text);
+                DialogResult? answer = Answer == null ? null : Answer(f, text);
+                if (answer == null)
+                {
+                    var buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var kind = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(f);
+                    answer = text == null ? DialogResult.Cancel
+                        : kind == MessageBoxButtons.OK || kind == MessageBoxButtons.OKCancel ? DialogResult.OK : DialogResult.No;
+                }
+                if (!f.IsDisposed && f.Visible) f.DialogResult = answer.Value;
+            }
+        }
+
+        private static Form[] CopyOpenForms()
+        {
+            var forms = new Form[Application.OpenForms.Count];
+            ((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
+            return forms;
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(target, args);
+        }
+
+        public static void Click(object target, string handler)
+        {
+            Call(target, handler, null, EventArgs.Empty);
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(target);
+        }
+
+        private static readonly System.Resources.ResourceManager resources =
+            new System.Resources.ResourceManager("fRename.Properties.Resources", typeof(FormMain).Assembly);
+
+        /// <summary>A string of the program's resources.</summary>
+        public static string Res(string key)
+        {
+            return resources.GetString(key);
+        }
+
+        /// <summary>A new empty folder under the temp folder.</summary>
+        public static string NewFolder(params string[] files)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "fRenameTest_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string name in files) File.WriteAllText(Path.Combine(dir, name), name);
+            return dir;
+        }
+    }
+}
