@@ -19,7 +19,11 @@ namespace fRename.Tests
         /// <summary>The modal forms shown (message boxes and dialogs), in order.</summary>
         public static readonly List<Form> Dialogs = new List<Form>();
 
-        /// <summary>The answer to a dialog; null takes the default (OK, else No; Cancel for other forms).</summary>
+        /// <summary>
+        /// The answer to a dialog, given the form and, for a message box, its text: a result to close it
+        /// with, DialogResult.None when the answer has closed it itself, or null for the default
+        /// (OK where the box has it, else No; Cancel for other forms).
+        /// </summary>
         public static Func<Form, string, DialogResult?> Answer;
 
         public static void Run(Action<FormMain> body)
@@ -29,9 +33,9 @@ namespace fRename.Tests
             {
                 Messages.Clear();
                 Dialogs.Clear();
-                var handled = new HashSet<Form>();
+                var seen = new HashSet<Form>();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => AnswerOpenDialogs(handled);
+                timer.Tick += (s, e) => AnswerOpenDialogs(seen);
                 timer.Start();
                 FormMain form = null;
                 try
@@ -57,33 +61,49 @@ namespace fRename.Tests
             if (error != null) throw new Exception(error.Message, error);
         }
 
-        private static void AnswerOpenDialogs(HashSet<Form> handled)
+        // A dialog is answered on the tick after the one that first sees it, so that it is laid out,
+        // and through BeginInvoke, so that a dialog the answer opens is answered in turn.
+        private static void AnswerOpenDialogs(HashSet<Form> seen)
         {
-            foreach (Form f in CopyOpenForms())
+            var forms = new Form[Application.OpenForms.Count];
+            ((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
+            foreach (Form f in forms)
             {
-                if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
-                handled.Add(f);
+                if (!f.Modal || !f.Visible || Dialogs.Contains(f)) continue;
+                if (seen.Add(f)) continue;
                 Dialogs.Add(f);
                 var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 string text = field == null ? null : (string)field.GetValue(f);
                 if (text != null) Messages.Add(text);
-                DialogResult? answer = Answer == null ? null : Answer(f, text);
-                if (answer == null)
+                f.BeginInvoke((Action)(() =>
                 {
-                    var buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
-                    var kind = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(f);
-                    answer = text == null ? DialogResult.Cancel
-                        : kind == MessageBoxButtons.OK || kind == MessageBoxButtons.OKCancel ? DialogResult.OK : DialogResult.No;
-                }
-                if (!f.IsDisposed && f.Visible) f.DialogResult = answer.Value;
+                    DialogResult? answer = Answer == null ? null : Answer(f, text);
+                    if (answer == null)
+                    {
+                        var buttons = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance);
+                        var kind = buttons == null ? MessageBoxButtons.OK : (MessageBoxButtons)buttons.GetValue(f);
+                        answer = text == null ? DialogResult.Cancel
+                            : kind == MessageBoxButtons.OK || kind == MessageBoxButtons.OKCancel ? DialogResult.OK : DialogResult.No;
+                    }
+                    if (answer != DialogResult.None && !f.IsDisposed && f.Visible) f.DialogResult = answer.Value;
+                }));
             }
         }
 
-        private static Form[] CopyOpenForms()
+        /// <summary>Types a path into an open or save file dialog and presses its Open or Save button.</summary>
+        public static DialogResult PickFile(Form dialog, string path)
         {
-            var forms = new Form[Application.OpenForms.Count];
-            ((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
-            return forms;
+            // Mono's file dialog holds two plain combo boxes: the file type, then the file name.
+            var combos = new List<ComboBox>();
+            Button accept = null;
+            foreach (Control c in dialog.Controls)
+            {
+                if (c.GetType() == typeof(ComboBox)) combos.Add((ComboBox)c);
+                if (c is Button && (c.Text == "Open" || c.Text == "Save")) accept = (Button)c;
+            }
+            combos[1].Text = path;
+            typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(accept, new object[] { EventArgs.Empty });
+            return DialogResult.None;
         }
 
         public static object Call(object target, string method, params object[] args)
