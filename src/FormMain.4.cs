@@ -243,9 +243,9 @@ public partial class FormMain : Form
 		{
 			comboBoxNewFolder.Text = folderBrowserDialog1.SelectedPath;
 			makeItemValueHistory(comboBoxNewFolder);//comboBoxOldFolder形式で履歴保存
+			g_item.newFolderPath = comboBoxNewFolder.Text;
 			editListViewEdit();
 			editStatus();
-			g_item.newFolderPath = comboBoxNewFolder.Text;
 		}
 	}
 

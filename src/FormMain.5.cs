@@ -455,6 +455,13 @@ namespace fRename
         /// </summary>
         private void radioButtonModeAdd_CheckedChanged(object sender, EventArgs e)
         {
+            // The label changes to show that the original name sits between the front and back
+            // text in this mode.
+            if (((RadioButton)sender).Checked == true)
+                this.label2.Text = "+元の名前+";
+            else
+                this.label2.Text = "+ 連番 +";
+
             // Checked が[ ON ] のときのみ 以下処理を実施
             if (((RadioButton)sender).Checked == false) return;
 
@@ -473,12 +480,6 @@ namespace fRename
             this.comboBoxExtension.Enabled = !((RadioButton)sender).Checked;
             this.comboBoxOldString.Enabled = !((RadioButton)sender).Checked;
             this.comboBoxNewString.Enabled = !((RadioButton)sender).Checked;
-            // The label changes to show that the original name sits between the front and back
-            // text in this mode.
-            if (((RadioButton)sender).Checked == true)
-                this.label2.Text = "+元の名前+";
-            else
-                this.label2.Text = "+ 連番 +";
 
             // group[ Number ] "0001番号"  &  group[ Mark ] "番"
             this.numericUpDownStartNumber.Enabled = !((RadioButton)sender).Checked;

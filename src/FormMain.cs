@@ -546,12 +546,12 @@ namespace fRename
 		/// </summary>
 		private void editListViewEdit()
 		{
+			editStatus();
 			if ( listViewEdit.Items.Count == 0 ){
 				return;
 			}
 
 			listViewEdit.BeginUpdate();
-			editStatus();
 			if ( checkBoxGroupMode.Enabled && checkBoxGroupMode.Checked ){
 				int count = 0;
 				String tmpName = "";
