@@ -235,7 +235,7 @@ namespace fRename
                 {
                     oldCreateTime = dateTimePickerCreate.Value.ToString(fRename.Properties.Resources.TimeFormat);
                 }
-                if (radioButtonCreateShiftTime.Checked == true && item.SubItems[0].Text != fRename.Properties.Resources.FileNameDummy)
+                if (radioButtonCreateShiftTime.Checked == true)
                 {
                     TimeSpan ts = new TimeSpan((Int32)numericUpDownCreateShiftTime.Value, (Int32)numericUpDownCreateShiftMinutes.Value, (Int32)numericUpDownCreateShiftSecond.Value);
                     // ParseExact throws if the column text does not match TimeFormat. The shift is
@@ -269,7 +269,7 @@ namespace fRename
                 {
                     oldUpdateTime = dateTimePickerUpdate.Value.ToString(fRename.Properties.Resources.TimeFormat);
                 }
-                if (radioButtonUpdateShiftTime.Checked == true && item.SubItems[0].Text != fRename.Properties.Resources.FileNameDummy)
+                if (radioButtonUpdateShiftTime.Checked == true)
                 {
                     TimeSpan ts = new TimeSpan((Int32)numericUpDownUpdateShiftTime.Value, (Int32)numericUpDownUpdateShiftMinutes.Value, (Int32)numericUpDownUpdateShiftSecond.Value);
                     DateTime oldUt = System.DateTime.ParseExact(item.SubItems[8].Text, fRename.Properties.Resources.TimeFormat, null);

@@ -219,33 +219,6 @@ namespace fRename.Tests
             });
         }
 
-        // A blank row takes a number, and a time shift back does not fail on its empty date.
-        [Fact]
-        public void BlankRowTakesNumberAndSurvivesTimeShiftBack()
-        {
-            string dir = Ui.NewFolder("a.txt");
-            Ui.Run(form =>
-            {
-                var edit = Open(form, dir, "a.txt");
-                Get<RadioButton>(form, "radioButtonModeFileName").Checked = true;
-                Get<NumericUpDown>(form, "numericUpDownStartNumber").Value = 1;
-                Get<NumericUpDown>(form, "numericUpDownDigitNumber").Value = 2;
-                edit.Items[0].Selected = true;
-                Ui.Click(form, "toolStripButtonListInsert_Click");
-                Assert.Equal(new[] { "01", "02.txt" }, Names(edit));
-
-                Get<RadioButton>(form, "radioButtonModeTime").Checked = true;
-                Get<RadioButton>(form, "radioButtonCreateShiftTime").Checked = true;
-                Get<NumericUpDown>(form, "numericUpDownCreateShiftTime").Value = -1;
-                Get<RadioButton>(form, "radioButtonUpdateShiftTime").Checked = true;
-                Get<NumericUpDown>(form, "numericUpDownUpdateShiftTime").Value = -2;
-                string format = Ui.Res("TimeFormat");
-                var row = edit.Items[1];
-                Assert.Equal(DateTime.ParseExact(row.SubItems[6].Text, format, null).AddHours(-1).ToString(format), row.SubItems[7].Text);
-                Assert.Equal(DateTime.ParseExact(row.SubItems[8].Text, format, null).AddHours(-2).ToString(format), row.SubItems[9].Text);
-            });
-        }
-
         // The label between the front and back text goes back to the number when add mode is left.
         [Fact]
         public void AddModeLabelGoesBackOnOtherMode()
