@@ -954,7 +954,14 @@ namespace fRename
             }
 
             //ファイル保存
-            File.WriteAllBytes(path, file);
+            try
+            {
+                File.WriteAllBytes(path, file);
+            }
+            catch
+            {
+                return false;
+            }
 
             //バックアップファイル削除
             File.Delete(pathback);
