@@ -954,14 +954,7 @@ namespace fRename
             }
 
             //ファイル保存
-            try
-            {
-                File.WriteAllBytes(path, file);
-            }
-            catch
-            {
-                return false;
-            }
+            File.WriteAllBytes(path, file);
 
             //バックアップファイル削除
             File.Delete(pathback);

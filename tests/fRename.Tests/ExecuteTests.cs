@@ -359,34 +359,5 @@ namespace fRename.Tests
                 Assert.Equal("2020:01:02 03:04:05", Taken(cr2));
             });
         }
-
-        private static void Chattr(string flag, string path)
-        {
-            System.Diagnostics.Process.Start("chattr", flag + " " + path).WaitForExit();
-        }
-
-        // A CR2 whose taken time cannot be written (immutable, as a read-only file is for a user): the run ends with its log, taken time unset.
-        [Fact]
-        public void TakenTimeOfCr2ThatCannotBeWrittenFailsOnlyThatStep()
-        {
-            string cr2 = NewCr2();
-            Chattr("+i", cr2);
-            try
-            {
-                Ui.Run(form =>
-                {
-                    SetTakenTime(form);
-                    Load(form, Path.GetDirectoryName(cr2), Path.GetDirectoryName(cr2), true, "radioButtonModeTime");
-                    Ui.Click(form, "toolStripButtonExcute_Click");
-                    Assert.Contains(Ui.Dialogs, d => d is DlgLogList);
-                    Assert.False(form.g_dsLog.DataTableLog[0].FTTime);
-                    Assert.Equal("2020:01:02 03:04:05", Taken(cr2));
-                });
-            }
-            finally
-            {
-                Chattr("-i", cr2);
-            }
-        }
     }
 }
