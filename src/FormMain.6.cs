@@ -794,7 +794,8 @@ namespace fRename
 
         void toolStripComboBoxSettingList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // The indexer throws if the selected text is not a key in the dictionary.
+            // Removing the selected entry (Delete key) leaves nothing selected; there is nothing to load.
+            if (toolStripComboBoxSettingList.SelectedIndex < 0) return;
             string pathFile = g_user.dict[toolStripComboBoxSettingList.Text];
             if (File.Exists(pathFile) == true)
             {

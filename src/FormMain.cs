@@ -84,9 +84,8 @@ namespace fRename
                 toolStripComboBoxSettingList.Text = Resources.DefaultSettingName;
 				break;
 			case 1:
-				// Precondition: selectKey must already be a key in g_user.dict, which g_user.load
-				// is expected to fill; otherwise the indexer throws.
-				string itemPath = g_user.dict[g_user.selectKey];
+				// g_user.load drops a set whose file is gone, so its key may be missing here.
+				string itemPath = g_user.dict.ContainsKey(g_user.selectKey) ? g_user.dict[g_user.selectKey] : "";
                 if (g_user.selectKey == Resources.DefaultSettingName){
                     g_item.load(itemPath);
                     toolStripComboBoxSettingList.Text = g_user.selectKey;
