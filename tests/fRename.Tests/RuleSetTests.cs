@@ -258,12 +258,11 @@ namespace fRename.Tests
             return Ui.Get<ToolStripComboBox>(form, "toolStripComboBoxSettingList");
         }
 
-        // Sets the mark and saves the rules through Save As (Mono shows the same dialog form again, so Ui must see it anew).
+        // Sets the mark and saves the rules through Save As.
         private static void SaveAs(FormMain form, string path, string mark)
         {
             Ui.Get<ComboBox>(form, "comboBoxMark").Text = mark;
             Ui.Answer = (f, text) => text == null ? Ui.PickFile(f, path) : (DialogResult?)null;
-            Ui.Dialogs.Clear();
             Ui.Click(form, "toolStripButtonSettingSaveAs_Click");
             Ui.Answer = null;
         }

@@ -34,8 +34,9 @@ namespace fRename.Tests
                 Messages.Clear();
                 Dialogs.Clear();
                 var seen = new HashSet<Form>();
+                var answered = new HashSet<Form>();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => AnswerOpenDialogs(seen);
+                timer.Tick += (s, e) => AnswerOpenDialogs(seen, answered);
                 timer.Start();
                 FormMain form = null;
                 try
@@ -62,15 +63,19 @@ namespace fRename.Tests
         }
 
         // A dialog is answered on the tick after the one that first sees it, so that it is laid out,
-        // and through BeginInvoke, so that a dialog the answer opens is answered in turn.
-        private static void AnswerOpenDialogs(HashSet<Form> seen)
+        // and through BeginInvoke, so that a dialog the answer opens is answered in turn. Mono shows
+        // a file dialog's form again on the next ShowDialog, so a hidden form is forgotten.
+        private static void AnswerOpenDialogs(HashSet<Form> seen, HashSet<Form> answered)
         {
+            seen.RemoveWhere(f => !f.Visible);
+            answered.RemoveWhere(f => !f.Visible);
             var forms = new Form[Application.OpenForms.Count];
             ((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
             foreach (Form f in forms)
             {
-                if (!f.Modal || !f.Visible || Dialogs.Contains(f)) continue;
+                if (!f.Modal || !f.Visible || answered.Contains(f)) continue;
                 if (seen.Add(f)) continue;
+                answered.Add(f);
                 Dialogs.Add(f);
                 var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 string text = field == null ? null : (string)field.GetValue(f);
