@@ -685,7 +685,8 @@ public partial class FormMain : Form
 		g.SubItems.Add("");
 		foreach (ListViewItem item in listViewEdit.SelectedItems)
 		{
-			listViewEdit.Items.Insert(item.Index, (ListViewItem)g.Clone());
+			// Mono does not update Index between BeginUpdate and EndUpdate, so IndexOf finds the row.
+			listViewEdit.Items.Insert(listViewEdit.Items.IndexOf(item), (ListViewItem)g.Clone());
 			// In group mode with group select, one blank row is inserted above the first selected
 			// row only.
 			if (checkBoxGroupMode.Checked == true && checkBoxGroupSelect.Checked == true)
