@@ -33,10 +33,10 @@ namespace fRename.Tests
             {
                 Messages.Clear();
                 Dialogs.Clear();
-                var seen = new HashSet<Form>();
-                var answered = new HashSet<Form>();
+                seen.Clear();
+                answered.Clear();
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => AnswerOpenDialogs(seen, answered);
+                timer.Tick += (s, e) => AnswerOpenDialogs();
                 timer.Start();
                 FormMain form = null;
                 try
@@ -64,17 +64,23 @@ namespace fRename.Tests
 
         // A dialog is answered on the tick after the one that first sees it, so that it is laid out,
         // and through BeginInvoke, so that a dialog the answer opens is answered in turn. Mono shows
-        // a file dialog's form again on the next ShowDialog, so a hidden form is forgotten.
-        private static void AnswerOpenDialogs(HashSet<Form> seen, HashSet<Form> answered)
+        // a file dialog's form again on the next ShowDialog, so a form is forgotten when it hides.
+        private static readonly HashSet<Form> seen = new HashSet<Form>();
+        private static readonly HashSet<Form> answered = new HashSet<Form>();
+
+        private static void AnswerOpenDialogs()
         {
-            seen.RemoveWhere(f => !f.Visible);
-            answered.RemoveWhere(f => !f.Visible);
             var forms = new Form[Application.OpenForms.Count];
             ((System.Collections.ICollection)Application.OpenForms).CopyTo(forms, 0);
             foreach (Form f in forms)
             {
                 if (!f.Modal || !f.Visible || answered.Contains(f)) continue;
-                if (seen.Add(f)) continue;
+                if (seen.Add(f))
+                {
+                    f.VisibleChanged -= Forget;
+                    f.VisibleChanged += Forget;
+                    continue;
+                }
                 answered.Add(f);
                 Dialogs.Add(f);
                 var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -93,6 +99,14 @@ namespace fRename.Tests
                     if (answer != DialogResult.None && !f.IsDisposed && f.Visible) f.DialogResult = answer.Value;
                 }));
             }
+        }
+
+        private static void Forget(object sender, EventArgs e)
+        {
+            var f = (Form)sender;
+            if (f.Visible) return;
+            seen.Remove(f);
+            answered.Remove(f);
         }
 
         /// <summary>Types a path into an open or save file dialog and presses its Open or Save button.</summary>
