@@ -17,8 +17,6 @@ namespace fRename.Tests
 
         private static string[] Names(ListView list) { return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray(); }
 
-        private static string[] Column(ListView list, int column) { return list.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray(); }
-
         private static void Select(ListView list, params string[] names)
         {
             foreach (ListViewItem item in list.Items) item.Selected = names.Contains(item.Text);
@@ -325,7 +323,7 @@ namespace fRename.Tests
                 Select(EditList(form), rows[20]);
                 Ui.Click(form, "toolStripButtonListTop_Click");
                 Assert.Equal(rows[20], EditList(form).Items[0].Text);
-                Assert.Equal(Enumerable.Range(0, 21).Select(i => i.ToString("000") + ".txt"), Column(EditList(form), 4));
+                Assert.Equal(Enumerable.Range(0, 21).Select(i => i.ToString("000") + ".txt"), Ui.Column(EditList(form), 4));
             });
         }
 

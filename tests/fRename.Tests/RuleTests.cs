@@ -16,9 +16,9 @@ namespace fRename.Tests
             string other = Ui.NewFolder();
             Ui.Run(form =>
             {
-                var status = Get<ToolStripStatusLabel>(form, "toolStripStatusLabelMessage");
-                var delete = Get<CheckBox>(form, "checkBoxDeleteOldFile");
-                var newFolder = Get<ComboBox>(form, "comboBoxNewFolder");
+                var status = Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelMessage");
+                var delete = Ui.Get<CheckBox>(form, "checkBoxDeleteOldFile");
+                var newFolder = Ui.Get<ComboBox>(form, "comboBoxNewFolder");
                 var edit = Open(form, dir, "a.txt");
                 delete.Checked = true;
                 Assert.Equal(dir, newFolder.Text);
@@ -26,8 +26,8 @@ namespace fRename.Tests
                 delete.Checked = false;
                 Assert.Equal(" " + Ui.Res("Mode_Copy"), status.Text);
 
-                Get<CheckBox>(form, "checkBoxFixNewFolder").Checked = true;
-                Ui.Answer = (f, text) => { Get<FolderBrowserDialog>(form, "folderBrowserDialog1").SelectedPath = other; return DialogResult.OK; };
+                Ui.Get<CheckBox>(form, "checkBoxFixNewFolder").Checked = true;
+                Ui.Answer = (f, text) => { Ui.Get<FolderBrowserDialog>(form, "folderBrowserDialog1").SelectedPath = other; return DialogResult.OK; };
                 Ui.Click(form, "buttonNewFolder_Click");
                 Ui.Answer = null;
                 Assert.Equal(other, newFolder.Text);
@@ -57,10 +57,10 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 Open(form, dir);
-                var delete = Get<CheckBox>(form, "checkBoxDeleteOldFile");
+                var delete = Ui.Get<CheckBox>(form, "checkBoxDeleteOldFile");
                 delete.Checked = true;
                 delete.Checked = false;
-                Assert.Equal(" " + Ui.Res("Mode_Copy"), Get<ToolStripStatusLabel>(form, "toolStripStatusLabelMessage").Text);
+                Assert.Equal(" " + Ui.Res("Mode_Copy"), Ui.Get<ToolStripStatusLabel>(form, "toolStripStatusLabelMessage").Text);
             });
         }
 
@@ -72,24 +72,24 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 var edit = Open(form, dir, "a.txt", "b.txt", "c.txt");
-                Get<RadioButton>(form, "radioButtonModeFileName").Checked = true;
-                Get<ComboBox>(form, "comboBoxFileNameForth").Text = "F";
-                Get<ComboBox>(form, "comboBoxFileNameBack").Text = "B";
-                Get<NumericUpDown>(form, "numericUpDownStartNumber").Value = 1;
-                Get<NumericUpDown>(form, "numericUpDownIncNumber").Value = 2;
-                Get<NumericUpDown>(form, "numericUpDownDigitNumber").Value = 3;
+                Ui.Get<RadioButton>(form, "radioButtonModeFileName").Checked = true;
+                Ui.Get<ComboBox>(form, "comboBoxFileNameForth").Text = "F";
+                Ui.Get<ComboBox>(form, "comboBoxFileNameBack").Text = "B";
+                Ui.Get<NumericUpDown>(form, "numericUpDownStartNumber").Value = 1;
+                Ui.Get<NumericUpDown>(form, "numericUpDownIncNumber").Value = 2;
+                Ui.Get<NumericUpDown>(form, "numericUpDownDigitNumber").Value = 3;
                 Assert.Equal(new[] { "F001B.txt", "F003B.txt", "F005B.txt" }, Names(edit));
 
-                Get<CheckBox>(form, "checkBoxUseSubNumber").Checked = true;
-                Get<NumericUpDown>(form, "numericUpDownMaxSubNumber").Value = 2;
-                Get<NumericUpDown>(form, "numericUpDownStartSubNumber").Value = 1;
-                Get<NumericUpDown>(form, "numericUpDownDigitSubNumber").Value = 2;
-                Get<ComboBox>(form, "comboBoxMark").Text = "-";
+                Ui.Get<CheckBox>(form, "checkBoxUseSubNumber").Checked = true;
+                Ui.Get<NumericUpDown>(form, "numericUpDownMaxSubNumber").Value = 2;
+                Ui.Get<NumericUpDown>(form, "numericUpDownStartSubNumber").Value = 1;
+                Ui.Get<NumericUpDown>(form, "numericUpDownDigitSubNumber").Value = 2;
+                Ui.Get<ComboBox>(form, "comboBoxMark").Text = "-";
                 Assert.Equal(new[] { "F001-01B.txt", "F001-02B.txt", "F003-01B.txt" }, Names(edit));
 
-                Get<RadioButton>(form, "radioButtonAlphabetNumberLarge").Checked = true;
-                Get<RadioButton>(form, "radioButtonAlphabetSubNumberSmall").Checked = true;
-                Get<RadioButton>(form, "radioButtonInsMark").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonAlphabetNumberLarge").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonAlphabetSubNumberSmall").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonInsMark").Checked = true;
                 Assert.Equal(new[] { "FAABa-abB.txt", "FAABb-acB.txt", "FAADc-abB.txt" }, Names(edit));
             });
         }
@@ -102,14 +102,14 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 var edit = Open(form, dir, "a.txt");
-                Get<RadioButton>(form, "radioButtonModeExtension").Checked = true;
-                Get<ComboBox>(form, "comboBoxExtension").Text = "dat";
+                Ui.Get<RadioButton>(form, "radioButtonModeExtension").Checked = true;
+                Ui.Get<ComboBox>(form, "comboBoxExtension").Text = "dat";
                 Assert.Equal(new[] { "a.dat" }, Names(edit));
 
-                Get<RadioButton>(form, "radioButtonModeAll").Checked = true;
-                Get<ComboBox>(form, "comboBoxFileNameForth").Text = "F";
-                Get<NumericUpDown>(form, "numericUpDownStartNumber").Value = 7;
-                Get<NumericUpDown>(form, "numericUpDownDigitNumber").Value = 2;
+                Ui.Get<RadioButton>(form, "radioButtonModeAll").Checked = true;
+                Ui.Get<ComboBox>(form, "comboBoxFileNameForth").Text = "F";
+                Ui.Get<NumericUpDown>(form, "numericUpDownStartNumber").Value = 7;
+                Ui.Get<NumericUpDown>(form, "numericUpDownDigitNumber").Value = 2;
                 Assert.Equal(new[] { "F07.dat" }, Names(edit));
             });
         }
@@ -122,21 +122,21 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 var edit = Open(form, dir, "abcab.txt");
-                Get<RadioButton>(form, "radioButtonModeReplace").Checked = true;
-                Get<ComboBox>(form, "comboBoxOldString").Text = "ab";
-                Get<ComboBox>(form, "comboBoxNewString").Text = "X";
+                Ui.Get<RadioButton>(form, "radioButtonModeReplace").Checked = true;
+                Ui.Get<ComboBox>(form, "comboBoxOldString").Text = "ab";
+                Ui.Get<ComboBox>(form, "comboBoxNewString").Text = "X";
                 Assert.Equal(new[] { "XcX.txt" }, Names(edit));
 
-                Get<RadioButton>(form, "radioButtonModeAdd").Checked = true;
-                Get<ComboBox>(form, "comboBoxFileNameForth").Text = "[";
-                Get<ComboBox>(form, "comboBoxFileNameBack").Text = "]";
+                Ui.Get<RadioButton>(form, "radioButtonModeAdd").Checked = true;
+                Ui.Get<ComboBox>(form, "comboBoxFileNameForth").Text = "[";
+                Ui.Get<ComboBox>(form, "comboBoxFileNameBack").Text = "]";
                 Assert.Equal(new[] { "[abcab].txt" }, Names(edit));
-                Get<ComboBox>(form, "comboBoxInsert").Text = "-";
-                Get<NumericUpDown>(form, "numericUpDownInsertPos").Value = 2;
-                Get<CheckBox>(form, "checkBoxInsert").Checked = true;
-                Get<NumericUpDown>(form, "numericUpDownDeletePos").Value = 0;
-                Get<NumericUpDown>(form, "numericUpDownDeleteSize").Value = 1;
-                Get<CheckBox>(form, "checkBoxDelete").Checked = true;
+                Ui.Get<ComboBox>(form, "comboBoxInsert").Text = "-";
+                Ui.Get<NumericUpDown>(form, "numericUpDownInsertPos").Value = 2;
+                Ui.Get<CheckBox>(form, "checkBoxInsert").Checked = true;
+                Ui.Get<NumericUpDown>(form, "numericUpDownDeletePos").Value = 0;
+                Ui.Get<NumericUpDown>(form, "numericUpDownDeleteSize").Value = 1;
+                Ui.Get<CheckBox>(form, "checkBoxDelete").Checked = true;
                 Assert.Equal(new[] { "[b-cab].txt" }, Names(edit));
             });
         }
@@ -149,14 +149,14 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 var edit = Open(form, dir, "aBc.jpg", "かな.txt");
-                Get<RadioButton>(form, "radioButtonModeString").Checked = true;
-                Get<RadioButton>(form, "radioButtonStringFileNameLarge").Checked = true;
-                Get<RadioButton>(form, "radioButtonStringExtensionLargeFirst").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonModeString").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonStringFileNameLarge").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonStringExtensionLargeFirst").Checked = true;
                 Assert.Equal(new[] { "ABC.Jpg", "かな.Txt" }, Names(edit));
 
-                Get<RadioButton>(form, "radioButtonStringFileNameLargeFirst").Checked = true;
-                Get<RadioButton>(form, "radioButtonStringSizeZenkaku").Checked = true;
-                Get<RadioButton>(form, "radioButtonStringTypeKatakana").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonStringFileNameLargeFirst").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonStringSizeZenkaku").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonStringTypeKatakana").Checked = true;
                 Assert.Equal(new[] { "Ａｂｃ.Jpg", "カナ.Txt" }, Names(edit));
             });
         }
@@ -171,25 +171,25 @@ namespace fRename.Tests
             {
                 string format = Ui.Res("TimeFormat");
                 var row = Open(form, dir, "a.txt").Items[0];
-                Get<RadioButton>(form, "radioButtonModeTime").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonModeTime").Checked = true;
                 Assert.Equal("a.txt", row.SubItems[4].Text);
-                Get<RadioButton>(form, "radioButtonCreateShiftTime").Checked = true;
-                Get<NumericUpDown>(form, "numericUpDownCreateShiftTime").Value = 1;
-                Get<NumericUpDown>(form, "numericUpDownCreateShiftMinutes").Value = -30;
-                Get<RadioButton>(form, "radioButtonUpdateCalendar").Checked = true;
-                Get<DateTimePicker>(form, "dateTimePickerUpdate").Value = new DateTime(2020, 1, 2, 3, 4, 5);
+                Ui.Get<RadioButton>(form, "radioButtonCreateShiftTime").Checked = true;
+                Ui.Get<NumericUpDown>(form, "numericUpDownCreateShiftTime").Value = 1;
+                Ui.Get<NumericUpDown>(form, "numericUpDownCreateShiftMinutes").Value = -30;
+                Ui.Get<RadioButton>(form, "radioButtonUpdateCalendar").Checked = true;
+                Ui.Get<DateTimePicker>(form, "dateTimePickerUpdate").Value = new DateTime(2020, 1, 2, 3, 4, 5);
                 Assert.Equal(DateTime.ParseExact(row.SubItems[6].Text, format, null).AddMinutes(30).ToString(format), row.SubItems[7].Text);
                 Assert.Equal("2020/01/02 03:04:05", row.SubItems[9].Text);
 
-                Get<RadioButton>(form, "radioButtonCreateFromUpdate").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonCreateFromUpdate").Checked = true;
                 Assert.Equal("2001/02/03 04:05:06", row.SubItems[7].Text);
-                Assert.True(Get<RadioButton>(form, "radioButtonUpdateNon").Checked);
+                Assert.True(Ui.Get<RadioButton>(form, "radioButtonUpdateNon").Checked);
 
-                Get<CheckBox>(form, "checkBoxArchive").Checked = true;
-                Get<CheckBox>(form, "checkBoxAttrA").Checked = true;
-                Get<CheckBox>(form, "checkBoxReadOnly").Checked = true;
-                Get<CheckBox>(form, "checkBoxAttrR").Checked = true;
-                Get<CheckBox>(form, "checkBoxHidden").Checked = true;
+                Ui.Get<CheckBox>(form, "checkBoxArchive").Checked = true;
+                Ui.Get<CheckBox>(form, "checkBoxAttrA").Checked = true;
+                Ui.Get<CheckBox>(form, "checkBoxReadOnly").Checked = true;
+                Ui.Get<CheckBox>(form, "checkBoxAttrR").Checked = true;
+                Ui.Get<CheckBox>(form, "checkBoxHidden").Checked = true;
                 Assert.Equal(new[] { "A", "", "R" }, new[] { row.SubItems[19].Text, row.SubItems[21].Text, row.SubItems[22].Text });
             });
         }
@@ -205,17 +205,17 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 var edit = Open(form, dir, "a.jpg", "a.cr2", "b.jpg");
-                Get<RadioButton>(form, "radioButtonModeFileName").Checked = true;
-                Get<NumericUpDown>(form, "numericUpDownStartNumber").Value = 1;
-                Get<NumericUpDown>(form, "numericUpDownDigitNumber").Value = 2;
-                Get<CheckBox>(form, "checkBoxGroupMode").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonModeFileName").Checked = true;
+                Ui.Get<NumericUpDown>(form, "numericUpDownStartNumber").Value = 1;
+                Ui.Get<NumericUpDown>(form, "numericUpDownDigitNumber").Value = 2;
+                Ui.Get<CheckBox>(form, "checkBoxGroupMode").Checked = true;
                 Assert.Equal(new[] { "01.jpg", "01.cr2", "02.jpg" }, Names(edit));
 
-                Get<RadioButton>(form, "radioButtonModeTime").Checked = true;
-                Get<RadioButton>(form, "radioButtonUpdateSetNewTime").Checked = true;
-                Assert.Equal(new[] { "2002/01/01 00:00:00", "2002/01/01 00:00:00", "2003/01/01 00:00:00" }, Column(edit, 9));
-                Get<RadioButton>(form, "radioButtonUpdateSetOldTime").Checked = true;
-                Assert.Equal(new[] { "2001/01/01 00:00:00", "2001/01/01 00:00:00", "2003/01/01 00:00:00" }, Column(edit, 9));
+                Ui.Get<RadioButton>(form, "radioButtonModeTime").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonUpdateSetNewTime").Checked = true;
+                Assert.Equal(new[] { "2002/01/01 00:00:00", "2002/01/01 00:00:00", "2003/01/01 00:00:00" }, Ui.Column(edit, 9));
+                Ui.Get<RadioButton>(form, "radioButtonUpdateSetOldTime").Checked = true;
+                Assert.Equal(new[] { "2001/01/01 00:00:00", "2001/01/01 00:00:00", "2003/01/01 00:00:00" }, Ui.Column(edit, 9));
             });
         }
 
@@ -225,40 +225,30 @@ namespace fRename.Tests
         {
             Ui.Run(form =>
             {
-                var label = Get<Label>(form, "label2");
-                Get<RadioButton>(form, "radioButtonModeAdd").Checked = true;
+                var label = Ui.Get<Label>(form, "label2");
+                Ui.Get<RadioButton>(form, "radioButtonModeAdd").Checked = true;
                 Assert.Equal("+元の名前+", label.Text);
-                Get<RadioButton>(form, "radioButtonModeFileName").Checked = true;
+                Ui.Get<RadioButton>(form, "radioButtonModeFileName").Checked = true;
                 Assert.Equal("+ 連番 +", label.Text);
             });
-        }
-
-        private static T Get<T>(FormMain form, string field)
-        {
-            return Ui.Get<T>(form, field);
         }
 
         // Types the folder + Enter, then adds the named files to the edit list one by one, in that order.
         private static ListView Open(FormMain form, string dir, params string[] names)
         {
-            Get<ComboBox>(form, "comboBoxOldFolder").Text = dir;
+            Ui.Get<ComboBox>(form, "comboBoxOldFolder").Text = dir;
             Ui.Call(form, "comboBoxOldFolder_KeyPress", null, new KeyPressEventArgs('\r'));
             foreach (string name in names)
             {
-                Get<ListView>(form, "listViewFile").Items.Cast<ListViewItem>().First(i => i.Text == name).Selected = true;
+                Ui.Get<ListView>(form, "listViewFile").Items.Cast<ListViewItem>().First(i => i.Text == name).Selected = true;
                 Ui.Click(form, "toolStripButtonListSelect_Click");
             }
-            return Get<ListView>(form, "listViewEdit");
-        }
-
-        private static string[] Column(ListView edit, int column)
-        {
-            return edit.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray();
+            return Ui.Get<ListView>(form, "listViewEdit");
         }
 
         private static string[] Names(ListView edit)
         {
-            return Column(edit, 4);
+            return Ui.Column(edit, 4);
         }
     }
 }

@@ -142,6 +142,14 @@ namespace fRename.Tests
                 .GetValue(target);
         }
 
+        /// <summary>The texts of one column of a list, in row order.</summary>
+        public static string[] Column(ListView list, int column)
+        {
+            var texts = new List<string>();
+            foreach (ListViewItem item in list.Items) texts.Add(item.SubItems[column].Text);
+            return texts.ToArray();
+        }
+
         private static readonly System.Resources.ResourceManager resources =
             new System.Resources.ResourceManager("fRename.Properties.Resources", typeof(FormMain).Assembly);
 
