@@ -40,6 +40,20 @@ namespace fRename.Tests
                 Ui.Res("FileNameLog") + Ui.Get<DateTime>(form, "g_finishTime").ToString(Ui.Res("TimeFormatLog")) + ".csv");
         }
 
+        // Renames the folder's files, saves the log from the log dialog and returns the CSV's path.
+        private static string RenameAndSaveLog(FormMain form, string dir)
+        {
+            Rename(form, dir);
+            Ui.Answer = (f, t) =>
+            {
+                if (!(f is DlgLogList)) return null;
+                Ui.Click(f, "buttonSaveLog_Click");
+                return DialogResult.OK;
+            };
+            Ui.Click(form, "toolStripButtonExcute_Click");
+            return LogCsv(form);
+        }
+
         private static string LabelText(Form dialog, string label)
         {
             return Ui.Get<Label>(dialog, label).Text;
@@ -84,15 +98,7 @@ namespace fRename.Tests
             {
                 Ui.Run(form =>
                 {
-                    Rename(form, dir);
-                    Ui.Answer = (f, t) =>
-                    {
-                        if (!(f is DlgLogList)) return null;
-                        Ui.Click(f, "buttonSaveLog_Click");
-                        return DialogResult.OK;
-                    };
-                    Ui.Click(form, "toolStripButtonExcute_Click");
-                    csv = LogCsv(form);
+                    csv = RenameAndSaveLog(form, dir);
                     Assert.Contains(Ui.Res("Code06"), Ui.Messages);
                     string[] lines = File.ReadAllLines(csv);
                     Assert.Equal(5, lines.Length);
@@ -156,15 +162,7 @@ namespace fRename.Tests
             {
                 Ui.Run(form =>
                 {
-                    Rename(form, dir);
-                    Ui.Answer = (f, t) =>
-                    {
-                        if (!(f is DlgLogList)) return null;
-                        Ui.Click(f, "buttonSaveLog_Click");
-                        return DialogResult.OK;
-                    };
-                    Ui.Click(form, "toolStripButtonExcute_Click");
-                    csv = LogCsv(form);
+                    csv = RenameAndSaveLog(form, dir);
                 });
                 Ui.Run(form =>
                 {
