@@ -611,19 +611,22 @@ public partial class FormMain : Form
 		this.listViewEdit.BeginUpdate();
 
 		int insertpos;
+		int top = 0;
 
 		foreach (ListViewItem item in listViewEdit.SelectedItems)
 		{
 			// The clone goes in one place above the row, and the original, now one lower, is
-			// removed. A row already at 0 is clamped, so it is reinserted at 0 and does not move.
+			// removed. A row is clamped below the rows already placed (0 at first), so selected
+			// rows at the top do not move and keep their order.
 			insertpos = item.Index - 1;
-			if (insertpos < 0)
+			if (insertpos < top)
 			{
-				insertpos = 0;
+				insertpos = top;
 			}
 			listViewEdit.Items.Insert(insertpos, (ListViewItem)item.Clone());
 			item.Remove();
 			listViewEdit.Items[insertpos].Selected = true;
+			top = insertpos + 1;
 		}
 
 		this.listViewEdit.EndUpdate();
