@@ -640,15 +640,21 @@ public partial class FormMain : Form
 		// This loop walks from the bottom up so that a row just moved down is not reached again in
 		// the same pass. For example, two selected rows at 3 and 4 become 4 and 5, instead of row
 		// 3 being pushed twice.
+		int bottom = listViewEdit.Items.Count;
 		for (int i = listViewEdit.Items.Count - 1; i >= 0; i--)
 		{
 			// Inserting at i+2 and then removing index i leaves the row at i+1. The last row fails
-			// the i+2 <= Count test, so it stays where it is.
-			if (listViewEdit.Items[i].Selected == true && i + 2 <= listViewEdit.Items.Count)
+			// the i+2 <= bottom test, so it stays where it is, and so does each selected row
+			// right above a row that stays, which keeps the selected rows in their order.
+			if (listViewEdit.Items[i].Selected == true && i + 2 <= bottom)
 			{
 				listViewEdit.Items.Insert(i + 2, (ListViewItem)listViewEdit.Items[i].Clone());
 				listViewEdit.Items[i + 2].Selected = true;
 				listViewEdit.Items[i].Remove();
+			}
+			else if (listViewEdit.Items[i].Selected == true)
+			{
+				bottom = i;
 			}
 		}
 
