@@ -403,7 +403,7 @@ namespace fRename
             // comes unchanged (every column equal, including the folder), then folder or file,
             // then the name already existing in a different target folder, then the dummy entry.
             if (item.SubItems[0].Text == newFileName
-             && item.SubItems[1].Text == oldPath
+             && item.SubItems[1].Text == newPath
              && item.SubItems[6].Text == oldCreateTime
              && item.SubItems[8].Text == oldUpdateTime
              && item.SubItems[10].Text == oldTakeTime
