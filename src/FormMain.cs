@@ -268,7 +268,7 @@ namespace fRename
                 int num = (int.Parse(item.Tag.ToString()) - 200);
                 if (g_option.columnsEdit[num].usrWidth != 0) {
                     menuItem.Checked = true;
-                    item.Width = g_option.columnsEdit[num].usrWidth;
+                    listViewEdit.Columns[num].Width = g_option.columnsEdit[num].usrWidth;
                 } else {
                     menuItem.Checked = false;
                 }
