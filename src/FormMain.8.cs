@@ -767,6 +767,7 @@ namespace fRename
                 m_viewerWidth = option.m_viewerWidth;
                 m_viewerHeight = option.m_viewerHeight;
                 m_setTakeTime = option.m_setTakeTime;
+                m_flgTakeTime = option.m_flgTakeTime;
                 m_setAttrS = option.m_setAttrS;
                 m_setAttrH = option.m_setAttrH;
             }

@@ -82,6 +82,20 @@ namespace fRename.Tests
             }));
         }
 
+        [Fact] // Taken-time kind changed: the change flag saved with the options comes back when they are loaded.
+        public void NextStartLoadsTakenTimeChangeFlag()
+        {
+            KeepingOptionFile(() =>
+            {
+                Ui.Run(form =>
+                {
+                    Options(form, dlg => Ui.Get<RadioButton>(dlg, form.g_option.setTakeTime == 1 ? "radioButtonImageCR2" : "radioButtonImageJpeg").Checked = true);
+                    Assert.Contains("<flgTakeTime>true</flgTakeTime>", File.ReadAllText(OptionFile));
+                });
+                Ui.Run(form => Assert.True(form.g_option.flgTakeTime));
+            });
+        }
+
         [Fact] // Cancel: nothing changed in the dialog is kept or saved.
         public void CancelKeepsOptions()
         {
