@@ -747,7 +747,7 @@ namespace fRename
                 g_user.selectKey = Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
                 g_user.dict[g_user.selectKey] = openFileDialog1.FileName;
                 makeSettingFileHistory(g_user.selectKey);
-                toolStripComboBoxSettingList.Text = Path.GetFileNameWithoutExtension(g_user.selectKey);
+                toolStripComboBoxSettingList.Text = g_user.selectKey;
             }
         }
 
@@ -788,7 +788,7 @@ namespace fRename
                 g_user.selectKey = Path.GetFileNameWithoutExtension(saveFileDialog1.FileName);
                 g_user.dict[g_user.selectKey] = saveFileDialog1.FileName;
                 makeSettingFileHistory(g_user.selectKey);
-                toolStripComboBoxSettingList.Text = Path.GetFileNameWithoutExtension(g_user.selectKey);
+                toolStripComboBoxSettingList.Text = g_user.selectKey;
             }
         }
 

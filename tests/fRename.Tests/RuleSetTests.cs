@@ -70,6 +70,30 @@ namespace fRename.Tests
             });
         }
 
+        // A rule set whose name holds a dot: Save As and Open show the whole name, and Save and picking it use it.
+        [Fact]
+        public void RuleSetNameWithDotSavesAndPicks()
+        {
+            string dir = Ui.NewFolder(), path = Path.Combine(dir, "a.b.itm");
+            Ui.Run(form =>
+            {
+                SaveAs(form, path, "_");
+                Assert.Equal("a.b", List(form).Text);
+                Ui.Get<ComboBox>(form, "comboBoxMark").Text = "#";
+                Ui.Click(form, "toolStripButtonSettingSave_Click");
+                Assert.Contains("<mark>#</mark>", File.ReadAllText(path));
+                SaveAs(form, Path.Combine(dir, "two.itm"), "=");
+                Ui.Answer = (f, text) => text == null ? Ui.PickFile(f, path) : (DialogResult?)null;
+                Ui.Click(form, "toolStripButtonSettingOpen_Click");
+                Assert.Equal("a.b", List(form).Text);
+                Assert.Equal("#", Ui.Get<ComboBox>(form, "comboBoxMark").Text);
+                List(form).SelectedItem = "two";
+                List(form).SelectedItem = "a.b";
+                Assert.Equal("#", Ui.Get<ComboBox>(form, "comboBoxMark").Text);
+                Ui.Click(form, "toolStripButtonSettingSave_Click");
+            });
+        }
+
         // Picking a rule set from the list loads it.
         [Fact]
         public void PickingRuleSetFromListLoadsIt()
