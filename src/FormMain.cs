@@ -128,7 +128,7 @@ namespace fRename
 					
 					g_user.dict[g_user.selectKey] = g_option.formatFilePath;
                     makeSettingFileHistory(g_user.selectKey);
-					toolStripComboBoxSettingList.Text = Path.GetFileNameWithoutExtension(g_user.selectKey);
+					toolStripComboBoxSettingList.Text = g_user.selectKey;
 				} else {
 					//format.txtが見つからない
                     MessageBox.Show(
