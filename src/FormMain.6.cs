@@ -814,11 +814,14 @@ namespace fRename
             }
             else
             {
-                // Only a missing default file is removed from the list; other missing files stay
-                // listed.
+                // A missing default file is only reported, as the default entry cannot be removed;
+                // another set whose file is missing is removed from the list.
                 if (toolStripComboBoxSettingList.Text == Resources.DefaultSettingName)
                 {
                     MessageBox.Show(Resources.Code34, Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else
+                {
                     g_user.dict.Remove(toolStripComboBoxSettingList.Text);
                     toolStripComboBoxSettingList.Items.Remove(toolStripComboBoxSettingList.Text);
                     g_user.selectKey = Resources.DefaultSettingName;
