@@ -832,8 +832,8 @@ namespace fRename
 
         void toolStripComboBoxSettingList_KeyDown(object sender, KeyEventArgs e)
         {
-            // The default entry cannot be removed, so any key on it only shows a warning.
-            if (toolStripComboBoxSettingList.Text == Resources.DefaultSettingName)
+            // The default entry cannot be removed, so the Delete key on it only shows a warning.
+            if (e.KeyCode == Keys.Delete && toolStripComboBoxSettingList.Text == Resources.DefaultSettingName)
             {
                 MessageBox.Show(Resources.Code45, Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
