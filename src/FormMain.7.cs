@@ -1451,15 +1451,16 @@ namespace fRename
                 // property, such as one added later under the m_ prefix alone, is not saved.
                 XmlSerializer serializer = new XmlSerializer(typeof(itemValue));
                 // FileMode.Create overwrites an existing file or creates a new one. An exception
-                // during Serialize leaves the stream open and the file partly written.
-                FileStream fs = new FileStream(
+                // during Serialize leaves the file partly written; the stream is closed all the same.
+                using (FileStream fs = new FileStream(
                     path,
-                    FileMode.Create);
-                // The object is serialized through its properties, so the saved element names are
-                // the property names. Renaming a property stops older files from loading that
-                // value.
-                serializer.Serialize(fs, this);
-                fs.Close();
+                    FileMode.Create))
+                {
+                    // The object is serialized through its properties, so the saved element names are
+                    // the property names. Renaming a property stops older files from loading that
+                    // value.
+                    serializer.Serialize(fs, this);
+                }
             }
 
             /// <summary>

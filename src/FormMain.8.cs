@@ -297,9 +297,10 @@ namespace fRename
                 // FileMode.Create replaces any existing file.
                 m_checkRecord = Properties.Resources.CheckRecordHistoryFile;
                 XmlSerializer serializer = new XmlSerializer(typeof(historyValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Create);
-                serializer.Serialize(fs, this);
-                fs.Close();
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Create))
+                {
+                    serializer.Serialize(fs, this);
+                }
             }
             /// <summary>
             /// When the marker does not match, a warning is shown and the current lists stay as
@@ -722,9 +723,10 @@ namespace fRename
                 // load compares against the same resource string.
                 m_checkRecord = Properties.Resources.CheckRecordOptionFile;
                 XmlSerializer serializer = new XmlSerializer(typeof(optionValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Create);
-                serializer.Serialize(fs, this);
-                fs.Close();
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Create))
+                {
+                    serializer.Serialize(fs, this);
+                }
             }
             public void load(string path)
             {
@@ -829,9 +831,10 @@ namespace fRename
             {
                 m_checkRecord = Properties.Resources.CheckRecordFormFile;
                 XmlSerializer serializer = new XmlSerializer(typeof(formValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Create);
-                serializer.Serialize(fs, this);
-                fs.Close();
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Create))
+                {
+                    serializer.Serialize(fs, this);
+                }
             }
             public void load(string path)
             {
