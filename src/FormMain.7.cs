@@ -1476,13 +1476,13 @@ namespace fRename
 
                 // FileMode.Open throws if the file is missing, and Deserialize throws on malformed
                 // XML. Neither is caught here, so the caller must handle them.
-                FileStream fs =
-                    new FileStream(path, FileMode.Open);
-
-                itemValue item =
-                    (itemValue)serializer.Deserialize(fs);
-
-                fs.Close();
+                itemValue item;
+                using (FileStream fs =
+                    new FileStream(path, FileMode.Open))
+                {
+                    item =
+                        (itemValue)serializer.Deserialize(fs);
+                }
 
                 // ファイルが不整合
                 if (item.m_checkRecord != Resources.CheckRecordItemFile)
