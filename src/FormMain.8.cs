@@ -731,9 +731,11 @@ namespace fRename
             public void load(string path)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(optionValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Open);
-                optionValue option = (optionValue)serializer.Deserialize(fs);
-                fs.Close();
+                optionValue option;
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Open))
+                {
+                    option = (optionValue)serializer.Deserialize(fs);
+                }
                 // A file without the expected marker is rejected with a message. All current
                 // values are kept unchanged.
                 if (option.m_checkRecord != Properties.Resources.CheckRecordOptionFile)
