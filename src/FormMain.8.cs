@@ -309,9 +309,11 @@ namespace fRename
             public void load(string path)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(historyValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Open);
-                historyValue option = (historyValue)serializer.Deserialize(fs);
-                fs.Close();
+                historyValue option;
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Open))
+                {
+                    option = (historyValue)serializer.Deserialize(fs);
+                }
                 if (option.m_checkRecord != Properties.Resources.CheckRecordHistoryFile)
                 {
                     MessageBox.Show(Properties.Resources.Code38, Properties.Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
