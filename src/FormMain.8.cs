@@ -843,9 +843,11 @@ namespace fRename
             public void load(string path)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(formValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Open);
-                formValue form = (formValue)serializer.Deserialize(fs);
-                fs.Close();
+                formValue form;
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Open))
+                {
+                    form = (formValue)serializer.Deserialize(fs);
+                }
                 // A file without the form marker is ignored with a warning, and the current
                 // position and size are kept.
                 if (form.m_checkRecord != Properties.Resources.CheckRecordFormFile)
