@@ -747,7 +747,7 @@ namespace fRename
                 g_user.selectKey = Path.GetFileNameWithoutExtension(openFileDialog1.FileName);
                 g_user.dict[g_user.selectKey] = openFileDialog1.FileName;
                 makeSettingFileHistory(g_user.selectKey);
-                toolStripComboBoxSettingList.Text = Path.GetFileNameWithoutExtension(g_user.selectKey);
+                toolStripComboBoxSettingList.Text = g_user.selectKey;
             }
         }
 
@@ -788,7 +788,7 @@ namespace fRename
                 g_user.selectKey = Path.GetFileNameWithoutExtension(saveFileDialog1.FileName);
                 g_user.dict[g_user.selectKey] = saveFileDialog1.FileName;
                 makeSettingFileHistory(g_user.selectKey);
-                toolStripComboBoxSettingList.Text = Path.GetFileNameWithoutExtension(g_user.selectKey);
+                toolStripComboBoxSettingList.Text = g_user.selectKey;
             }
         }
 
@@ -814,11 +814,14 @@ namespace fRename
             }
             else
             {
-                // Only a missing default file is removed from the list; other missing files stay
-                // listed.
+                // A missing default file is only reported, as the default entry cannot be removed;
+                // another set whose file is missing is removed from the list.
                 if (toolStripComboBoxSettingList.Text == Resources.DefaultSettingName)
                 {
                     MessageBox.Show(Resources.Code34, Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else
+                {
                     g_user.dict.Remove(toolStripComboBoxSettingList.Text);
                     toolStripComboBoxSettingList.Items.Remove(toolStripComboBoxSettingList.Text);
                     g_user.selectKey = Resources.DefaultSettingName;
@@ -829,8 +832,8 @@ namespace fRename
 
         void toolStripComboBoxSettingList_KeyDown(object sender, KeyEventArgs e)
         {
-            // The default entry cannot be removed, so any key on it only shows a warning.
-            if (toolStripComboBoxSettingList.Text == Resources.DefaultSettingName)
+            // The default entry cannot be removed, so the Delete key on it only shows a warning.
+            if (e.KeyCode == Keys.Delete && toolStripComboBoxSettingList.Text == Resources.DefaultSettingName)
             {
                 MessageBox.Show(Resources.Code45, Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

@@ -1451,15 +1451,16 @@ namespace fRename
                 // property, such as one added later under the m_ prefix alone, is not saved.
                 XmlSerializer serializer = new XmlSerializer(typeof(itemValue));
                 // FileMode.Create overwrites an existing file or creates a new one. An exception
-                // during Serialize leaves the stream open and the file partly written.
-                FileStream fs = new FileStream(
+                // during Serialize leaves the file partly written; the stream is closed all the same.
+                using (FileStream fs = new FileStream(
                     path,
-                    FileMode.Create);
-                // The object is serialized through its properties, so the saved element names are
-                // the property names. Renaming a property stops older files from loading that
-                // value.
-                serializer.Serialize(fs, this);
-                fs.Close();
+                    FileMode.Create))
+                {
+                    // The object is serialized through its properties, so the saved element names are
+                    // the property names. Renaming a property stops older files from loading that
+                    // value.
+                    serializer.Serialize(fs, this);
+                }
             }
 
             /// <summary>
@@ -1475,13 +1476,13 @@ namespace fRename
 
                 // FileMode.Open throws if the file is missing, and Deserialize throws on malformed
                 // XML. Neither is caught here, so the caller must handle them.
-                FileStream fs =
-                    new FileStream(path, FileMode.Open);
-
-                itemValue item =
-                    (itemValue)serializer.Deserialize(fs);
-
-                fs.Close();
+                itemValue item;
+                using (FileStream fs =
+                    new FileStream(path, FileMode.Open))
+                {
+                    item =
+                        (itemValue)serializer.Deserialize(fs);
+                }
 
                 // ファイルが不整合
                 if (item.m_checkRecord != Resources.CheckRecordItemFile)

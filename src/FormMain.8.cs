@@ -297,9 +297,10 @@ namespace fRename
                 // FileMode.Create replaces any existing file.
                 m_checkRecord = Properties.Resources.CheckRecordHistoryFile;
                 XmlSerializer serializer = new XmlSerializer(typeof(historyValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Create);
-                serializer.Serialize(fs, this);
-                fs.Close();
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Create))
+                {
+                    serializer.Serialize(fs, this);
+                }
             }
             /// <summary>
             /// When the marker does not match, a warning is shown and the current lists stay as
@@ -308,9 +309,11 @@ namespace fRename
             public void load(string path)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(historyValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Open);
-                historyValue option = (historyValue)serializer.Deserialize(fs);
-                fs.Close();
+                historyValue option;
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Open))
+                {
+                    option = (historyValue)serializer.Deserialize(fs);
+                }
                 if (option.m_checkRecord != Properties.Resources.CheckRecordHistoryFile)
                 {
                     MessageBox.Show(Properties.Resources.Code38, Properties.Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -722,16 +725,19 @@ namespace fRename
                 // load compares against the same resource string.
                 m_checkRecord = Properties.Resources.CheckRecordOptionFile;
                 XmlSerializer serializer = new XmlSerializer(typeof(optionValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Create);
-                serializer.Serialize(fs, this);
-                fs.Close();
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Create))
+                {
+                    serializer.Serialize(fs, this);
+                }
             }
             public void load(string path)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(optionValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Open);
-                optionValue option = (optionValue)serializer.Deserialize(fs);
-                fs.Close();
+                optionValue option;
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Open))
+                {
+                    option = (optionValue)serializer.Deserialize(fs);
+                }
                 // A file without the expected marker is rejected with a message. All current
                 // values are kept unchanged.
                 if (option.m_checkRecord != Properties.Resources.CheckRecordOptionFile)
@@ -767,6 +773,7 @@ namespace fRename
                 m_viewerWidth = option.m_viewerWidth;
                 m_viewerHeight = option.m_viewerHeight;
                 m_setTakeTime = option.m_setTakeTime;
+                m_flgTakeTime = option.m_flgTakeTime;
                 m_setAttrS = option.m_setAttrS;
                 m_setAttrH = option.m_setAttrH;
             }
@@ -828,16 +835,19 @@ namespace fRename
             {
                 m_checkRecord = Properties.Resources.CheckRecordFormFile;
                 XmlSerializer serializer = new XmlSerializer(typeof(formValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Create);
-                serializer.Serialize(fs, this);
-                fs.Close();
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Create))
+                {
+                    serializer.Serialize(fs, this);
+                }
             }
             public void load(string path)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(formValue));
-                FileStream fs = new FileStream(path, System.IO.FileMode.Open);
-                formValue form = (formValue)serializer.Deserialize(fs);
-                fs.Close();
+                formValue form;
+                using (FileStream fs = new FileStream(path, System.IO.FileMode.Open))
+                {
+                    form = (formValue)serializer.Deserialize(fs);
+                }
                 // A file without the form marker is ignored with a warning, and the current
                 // position and size are kept.
                 if (form.m_checkRecord != Properties.Resources.CheckRecordFormFile)
