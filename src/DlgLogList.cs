@@ -120,8 +120,8 @@ namespace fRename
             {
                 //  1行文字列作成
                 strBuf = i + ",";
-                // Fields are joined with bare commas and nothing is quoted, so a path or name that
-                // contains a comma shifts every later column when the CSV is read back.
+                // Fields are joined with commas. A path that holds a comma or a quote is quoted
+                // (csvField), so it is read back as one field.
                 strBuf = strBuf + row.Type + ",";
                 strBuf = strBuf + row.Result + ",";
                 strBuf = strBuf + row.Code + ",";
@@ -133,14 +133,14 @@ namespace fRename
                 strBuf = strBuf + row.FA + ",";
                 strBuf = strBuf + row.FH + ",";
                 strBuf = strBuf + row.FR + ",";
-                strBuf = strBuf + row.OldPath + ",";
+                strBuf = strBuf + csvField(row.OldPath) + ",";
                 strBuf = strBuf + row.OldCTime + ",";
                 strBuf = strBuf + row.OldUTime + ",";
                 strBuf = strBuf + row.OldTTime + ",";
                 strBuf = strBuf + row.OldA + ",";
                 strBuf = strBuf + row.OldH + ",";
                 strBuf = strBuf + row.OldR + ",";
-                strBuf = strBuf + row.NewPath + ",";
+                strBuf = strBuf + csvField(row.NewPath) + ",";
                 strBuf = strBuf + row.NewCTime + ",";
                 strBuf = strBuf + row.NewUTime + ",";
                 strBuf = strBuf + row.NewTTime + ",";
@@ -161,6 +161,13 @@ namespace fRename
         }
         #endregion
 
+        /// <summary>
+        /// CSV の1項目（カンマか引用符を含むときは引用符で囲み、引用符は二重にする）
+        /// </summary>
+        private static string csvField(string s)
+        {
+            return (s.IndexOf(',') < 0 && s.IndexOf('"') < 0) ? s : "\"" + s.Replace("\"", "\"\"") + "\"";
+        }
 
     }
 }

@@ -41,7 +41,6 @@ namespace fRename
                 //--- logfile load 処理
                 string sLine;
                 string sSep = ",";
-                char[] cSep = sSep.ToCharArray();
                 string[] sArray;
 
                 // The file is decoded with the system ANSI code page (Encoding.Default). The log
@@ -77,15 +76,18 @@ namespace fRename
                 //--- ３行目以降
                 while (reader.Peek() >= 0)
                 {
-                    // From the third line on, each line is one log row. An empty line still
-                    // reaches Split and yields a single field, which fails at the index lookups
-                    // below.
+                    // From the third line on, each line is one log row. An empty line gives no
+                    // fields (null), which fails at the index lookups below.
                     sLine = reader.ReadLine(); //ファイルを1行ずつ読み込む
-                    // Fields are split on every comma with no quoting, so each line must give at
-                    // least 26 fields in the order below. Fewer fields throw
-                    // IndexOutOfRangeException. Text that int.Parse or bool.Parse cannot read
-                    // throws a FormatException, and no row of the failing line is added.
-                    sArray = sLine.Split(cSep); //カンマで区切って配列に格納する
+                    // Fields are split on commas outside quotes, and a quoted field (a path that
+                    // holds a comma) is unquoted, so each line must give at least 26 fields in the
+                    // order below. Fewer fields throw IndexOutOfRangeException. Text that int.Parse
+                    // or bool.Parse cannot read throws a FormatException, and no row of the failing
+                    // line is added.
+                    Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(new System.IO.StringReader(sLine));
+                    parser.SetDelimiters(sSep);
+                    parser.TrimWhiteSpace = false;
+                    sArray = parser.ReadFields(); //カンマで区切って配列に格納する
 
                     // The argument order here must match the column order of DataTableLog and the
                     // order in which the log is written. Index 0 and index 3 are integers, indexes

@@ -179,6 +179,34 @@ namespace fRename.Tests
             }
         }
 
+        // A saved log of names holding commas is read back and undone.
+        [Fact]
+        public void LogFileOpenUndoesSavedCsvOfNamesWithCommas()
+        {
+            string[] names = { "a,1.txt", "b,2.txt" };
+            string dir = Ui.NewFolder(names);
+            string csv = null;
+            try
+            {
+                Ui.Run(form =>
+                {
+                    csv = RenameAndSaveLog(form, dir);
+                });
+                Ui.Run(form =>
+                {
+                    int logs = 0;
+                    Ui.Answer = (f, t) => f.Text == Ui.Res("DlgTitleLogFileOpen") ? Ui.PickFile(f, csv)
+                        : f is DlgLogList && ++logs == 1 ? DialogResult.Yes : (DialogResult?)null;
+                    Ui.Click(form, "toolStripButtonLogFileOpen_Click");
+                    Assert.Equal(names, Names(dir));
+                });
+            }
+            finally
+            {
+                if (csv != null) File.Delete(csv);
+            }
+        }
+
         // Log file open on a CSV whose first line is not the marker: Code40, nothing loaded or undone.
         [Fact]
         public void LogFileOpenRefusesCsvWithoutMarker()
