@@ -35,6 +35,10 @@ namespace fRename
             // leaves the current log as it was.
             if (this.openFileDialogLogFile.ShowDialog() == DialogResult.OK)
             {
+                //--- 読込に失敗したときに戻す、今のログ
+                System.Data.DataTable dtOld = g_dsLog.DataTableLog.Copy();
+                DateTime oldFinishTime = this.g_finishTime;
+
                 //--- ログデータテーブル クリア
                 g_dsLog.DataTableLog.Clear();
 
@@ -69,59 +73,78 @@ namespace fRename
                     return;
                 }
 
-                //--- 2行目の読込（2行目は、変更日時）
-                this.g_finishTime = DateTime.Parse(reader.ReadLine());
-
-
-                //--- ３行目以降
-                while (reader.Peek() >= 0)
+                try
                 {
-                    // From the third line on, each line is one log row. An empty line gives no
-                    // fields (null), which fails at the index lookups below.
-                    sLine = reader.ReadLine(); //ファイルを1行ずつ読み込む
-                    // Fields are split on commas outside quotes, and a quoted field (a path that
-                    // holds a comma) is unquoted, so each line must give at least 26 fields in the
-                    // order below. Fewer fields throw IndexOutOfRangeException. Text that int.Parse
-                    // or bool.Parse cannot read throws a FormatException, and no row of the failing
-                    // line is added.
-                    Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(new System.IO.StringReader(sLine));
-                    parser.SetDelimiters(sSep);
-                    parser.TrimWhiteSpace = false;
-                    sArray = parser.ReadFields(); //カンマで区切って配列に格納する
+                    //--- 2行目の読込（2行目は、変更日時）
+                    this.g_finishTime = DateTime.Parse(reader.ReadLine());
 
-                    // The argument order here must match the column order of DataTableLog and the
-                    // order in which the log is written. Index 0 and index 3 are integers, indexes
-                    // 5 to 11 are the booleans "True"/"False", and the rest are kept as text.
-                    this.g_dsLog.DataTableLog.AddDataTableLogRow(int.Parse(sArray[0]),      // listIndex
-                                                                        sArray[1],          // oldFullPath
-                                                                        sArray[2],          // newNameNowTime
-                                                                        int.Parse(sArray[3]),// oldSize
-                                                                        sArray[4],          // oldWriteTime
-                                                                        bool.Parse(sArray[5]),// setCreateTime;
-                                                                        bool.Parse(sArray[6]),// setUpdateTime;
-                                                                        bool.Parse(sArray[7]),// setTakeTime;
-                                                                        bool.Parse(sArray[8]),// setCreateTimeShift;
-                                                                        bool.Parse(sArray[9]),// setUpdateTimeShift;
-                                                                        bool.Parse(sArray[10]),// setTakeTimeShift
-                                                                        bool.Parse(sArray[11]),// setAttribute;
-                                                                        sArray[12],         // oldAttrRead;
-                                                                        sArray[13],         // oldAttrWrite;
-                                                                        sArray[14],         // oldAttrExe;
-                                                                        sArray[15],         // newAttrRead;
-                                                                        sArray[16],         // newAttrWrite;
-                                                                        sArray[17],         // newAttrExe;
-                                                                        sArray[18],         // newCreateTime;
-                                                                        sArray[19],         // oldCreateTime;
-                                                                        sArray[20],         // newUpdateTime;
-                                                                        sArray[21],         // oldUpdateTime;
-                                                                        sArray[22],         // newTakeTime;
-                                                                        sArray[23],         // oldTakeTime;
-                                                                        sArray[24],         // newAccessTime;
-                                                                        sArray[25]);        // oldAccessTime
+
+                    //--- ３行目以降
+                    while (reader.Peek() >= 0)
+                    {
+                        // From the third line on, each line is one log row. An empty line gives no
+                        // fields (null), which fails at the index lookups below.
+                        sLine = reader.ReadLine(); //ファイルを1行ずつ読み込む
+                        // Fields are split on commas outside quotes, and a quoted field (a path that
+                        // holds a comma) is unquoted, so each line must give at least 26 fields in the
+                        // order below. Fewer fields throw IndexOutOfRangeException. Text that int.Parse
+                        // or bool.Parse cannot read throws a FormatException. Either is caught below
+                        // and the whole file is refused.
+                        Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(new System.IO.StringReader(sLine));
+                        parser.SetDelimiters(sSep);
+                        parser.TrimWhiteSpace = false;
+                        sArray = parser.ReadFields(); //カンマで区切って配列に格納する
+
+                        // The argument order here must match the column order of DataTableLog and the
+                        // order in which the log is written. Index 0 and index 3 are integers, indexes
+                        // 5 to 11 are the booleans "True"/"False", and the rest are kept as text.
+                        this.g_dsLog.DataTableLog.AddDataTableLogRow(int.Parse(sArray[0]),      // listIndex
+                                                                            sArray[1],          // oldFullPath
+                                                                            sArray[2],          // newNameNowTime
+                                                                            int.Parse(sArray[3]),// oldSize
+                                                                            sArray[4],          // oldWriteTime
+                                                                            bool.Parse(sArray[5]),// setCreateTime;
+                                                                            bool.Parse(sArray[6]),// setUpdateTime;
+                                                                            bool.Parse(sArray[7]),// setTakeTime;
+                                                                            bool.Parse(sArray[8]),// setCreateTimeShift;
+                                                                            bool.Parse(sArray[9]),// setUpdateTimeShift;
+                                                                            bool.Parse(sArray[10]),// setTakeTimeShift
+                                                                            bool.Parse(sArray[11]),// setAttribute;
+                                                                            sArray[12],         // oldAttrRead;
+                                                                            sArray[13],         // oldAttrWrite;
+                                                                            sArray[14],         // oldAttrExe;
+                                                                            sArray[15],         // newAttrRead;
+                                                                            sArray[16],         // newAttrWrite;
+                                                                            sArray[17],         // newAttrExe;
+                                                                            sArray[18],         // newCreateTime;
+                                                                            sArray[19],         // oldCreateTime;
+                                                                            sArray[20],         // newUpdateTime;
+                                                                            sArray[21],         // oldUpdateTime;
+                                                                            sArray[22],         // newTakeTime;
+                                                                            sArray[23],         // oldTakeTime;
+                                                                            sArray[24],         // newAccessTime;
+                                                                            sArray[25]);        // oldAccessTime
+                    }
+                    // All rows are loaded before Undo starts, so the log dialog shows the whole file
+                    // at once.
+                    reader.Close();
                 }
-                // All rows are loaded before Undo starts, so the log dialog shows the whole file
-                // at once.
-                reader.Close();
+                catch (Exception)
+                {
+                    // A missing time line, a short line or a field that cannot be read: the file
+                    // is closed, the log held before is put back, and the file is refused like one
+                    // without the marker.
+                    reader.Close();
+                    g_dsLog.DataTableLog.Clear();
+                    g_dsLog.DataTableLog.Merge(dtOld);
+                    this.g_finishTime = oldFinishTime;
+
+                    System.Windows.Forms.MessageBox.Show(Properties.Resources.Code40,
+                                                         Properties.Resources.TitleError,
+                                                         System.Windows.Forms.MessageBoxButtons.OK,
+                                                         System.Windows.Forms.MessageBoxIcon.Hand);
+                    return;
+                }
 
                 // ファイルの Undo を実行（同時にログ表示・破棄のダイアログ画面）
                 this.toolStripButtonUndo_Click(null, null);

@@ -226,6 +226,35 @@ namespace fRename.Tests
             });
         }
 
+        // Log file open on a log with only the marker, and on one with a row of too few fields: Code40, the run's log is kept.
+        [Fact]
+        public void LogFileOpenRefusesBrokenCsvAndKeepsCurrentLog()
+        {
+            string dir = Ui.NewFolder(Abc);
+            string headerOnly = Path.Combine(Ui.NewFolder(), "log.csv");
+            string badRow = Path.Combine(Ui.NewFolder(), "log.csv");
+            File.WriteAllLines(headerOnly, new[] { Ui.Res("CheckRecordLogFile") });
+            File.WriteAllLines(badRow, new[] { Ui.Res("CheckRecordLogFile"), "2026/01/01 00:00:00",
+                "0,File,Success,0,rename,True,False,False,False,False,False,False," + dir + "\\x.txt,,,,,,," + dir + "\\y.txt,,,,,,",
+                "1,File,Success" });
+            Ui.Run(form =>
+            {
+                Rename(form, dir);
+                Ui.Click(form, "toolStripButtonExcute_Click");
+                DateTime finished = Ui.Get<DateTime>(form, "g_finishTime");
+                string[] paths = form.g_dsLog.DataTableLog.Cast<DataSetLog.DataTableLogRow>().Select(r => r.NewPath).ToArray();
+                foreach (string csv in new[] { headerOnly, badRow })
+                {
+                    Ui.Answer = (f, t) => f.Text == Ui.Res("DlgTitleLogFileOpen") ? Ui.PickFile(f, csv) : (DialogResult?)null;
+                    Ui.Click(form, "toolStripButtonLogFileOpen_Click");
+                }
+                Assert.Equal(2, Ui.Messages.Count(m => m == Ui.Res("Code40")));
+                Assert.Equal(paths, form.g_dsLog.DataTableLog.Cast<DataSetLog.DataTableLogRow>().Select(r => r.NewPath).ToArray());
+                Assert.Equal(finished, Ui.Get<DateTime>(form, "g_finishTime"));
+                Assert.Single(Ui.Dialogs, d => d is DlgLogList);
+            });
+        }
+
         // Copy mode of a, b and c into a folder already holding a and b ("old"); returns the folders and the clashes in run order.
         private static (string dir, string target, string first, string second) CopyWithClashes(FormMain form)
         {
