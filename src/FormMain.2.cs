@@ -289,9 +289,28 @@ namespace fRename
                     }
                     break;
 
+                //複製の取り消し
+                case 3:
+                    // Set by undoFile only: the copy at OldPath is removed. The original at NewPath
+                    // and its dates and attributes were never changed, so they are left alone.
+                    try
+                    {
+                        File.SetAttributes(drLog.OldPath, File.GetAttributes(drLog.OldPath) & ~FileAttributes.ReadOnly);
+                        File.Delete(drLog.OldPath);
+                        drLog.FFile = true;
+                        return cresult.success;
+                    }
+                    catch (Exception ex)
+                    {
+                        drLog.FFile = false;
+                        result = cresult.failure;
+                        saveErrorLog(ex.ToString());
+                    }
+                    break;
+
                 //エラー
                 default:
-                    // Any Code other than 0, 1 or 2 fails without touching the file.
+                    // Any Code other than 0 to 3 fails without touching the file.
                     result = cresult.failure;
                     break;
             }
@@ -448,7 +467,8 @@ namespace fRename
         public void undoFile()
         {
             // Undo runs the same conversion with Old and New swapped, so the file goes back from
-            // NewPath to OldPath and gets its old dates and attributes.
+            // NewPath to OldPath and gets its old dates and attributes. A copied file is undone by
+            // removing the copy.
             counter cnt = new counter();
 
             //処理数
@@ -518,6 +538,9 @@ namespace fRename
                 }
                 else
                 {
+                    // A copy (code 1) is undone by removing the copy (code 3), and that undo is
+                    // undone by copying again.
+                    if (drLog.Code == 1 || drLog.Code == 3) drLog.Code = (drLog.Code == 1) ? 3 : 1;
                     cr = convertFile(drLog);
                 }
 

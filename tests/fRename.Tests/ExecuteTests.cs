@@ -347,6 +347,32 @@ namespace fRename.Tests
             });
         }
 
+        // Undo of a copy run removes the copies, asks nothing and leaves the originals; Undo again copies them again.
+        [Fact]
+        public void UndoOfCopyRemovesCopiesAndUndoAgainCopiesAgain()
+        {
+            string dir = Ui.NewFolder(Abc);
+            string target = Ui.NewFolder();
+            Ui.Run(form =>
+            {
+                Load(form, dir, target, false, "radioButtonModeString");
+                string[] afterUndo = null;
+                int logs = 0;
+                Ui.Answer = (f, t) =>
+                {
+                    if (!(f is DlgLogList)) return null;
+                    if (++logs == 2) afterUndo = Names(target);
+                    return logs <= 2 ? DialogResult.Yes : DialogResult.OK;
+                };
+                Ui.Click(form, "toolStripButtonExcute_Click");
+                Assert.Empty(afterUndo);
+                Assert.DoesNotContain(Ui.Dialogs, d => d is DlgFileOperation);
+                Assert.Equal(Abc, Names(dir));
+                Assert.All(Abc, n => Assert.Equal(n, Content(dir, n)));
+                Assert.Equal(Abc, Names(target));
+            });
+        }
+
         // Character type, upper case for name and extension: abc.txt becomes ABC.TXT; Undo brings back abc.txt.
         [Fact]
         public void CaseOnlyRenameChangesFilesAndUndoRestoresThem()
