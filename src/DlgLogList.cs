@@ -107,53 +107,65 @@ namespace fRename
             string fileBuf = Properties.Resources.FileNameLog + this.g_finishTime.ToString(Properties.Resources.TimeFormatLog) + ".csv";
 
             //  ログファイル作成
-            StreamWriter writer = new StreamWriter(this.g_logFilePath + "\\" + fileBuf, false, Encoding.Default);
-
-            //  ヘッダー
-            writer.WriteLine(Properties.Resources.CheckRecordLogFile);
-
-            //  レコード（ログの初め）
-            writer.WriteLine(this.g_finishTime.ToString(Properties.Resources.TimeFormat));
-
-            //  データセットのデータ数分ループ
-            foreach (DataSetLog.DataTableLogRow row in this.dataSetLog.DataTableLog)
+            StreamWriter writer = null;
+            try
             {
-                //  1行文字列作成
-                strBuf = i + ",";
-                // Fields are joined with commas. A path that holds a comma or a quote is quoted
-                // (csvField), so it is read back as one field.
-                strBuf = strBuf + row.Type + ",";
-                strBuf = strBuf + row.Result + ",";
-                strBuf = strBuf + row.Code + ",";
-                strBuf = strBuf + row.CName + ",";
-                strBuf = strBuf + row.FFile + ",";
-                strBuf = strBuf + row.FCTime + ",";
-                strBuf = strBuf + row.FUTime + ",";
-                strBuf = strBuf + row.FTTime + ",";
-                strBuf = strBuf + row.FA + ",";
-                strBuf = strBuf + row.FH + ",";
-                strBuf = strBuf + row.FR + ",";
-                strBuf = strBuf + csvField(row.OldPath) + ",";
-                strBuf = strBuf + row.OldCTime + ",";
-                strBuf = strBuf + row.OldUTime + ",";
-                strBuf = strBuf + row.OldTTime + ",";
-                strBuf = strBuf + row.OldA + ",";
-                strBuf = strBuf + row.OldH + ",";
-                strBuf = strBuf + row.OldR + ",";
-                strBuf = strBuf + csvField(row.NewPath) + ",";
-                strBuf = strBuf + row.NewCTime + ",";
-                strBuf = strBuf + row.NewUTime + ",";
-                strBuf = strBuf + row.NewTTime + ",";
-                strBuf = strBuf + row.NewA + ",";
-                strBuf = strBuf + row.NewH + ",";
-                strBuf = strBuf + row.NewR;
+                writer = new StreamWriter(this.g_logFilePath + "\\" + fileBuf, false, Encoding.Default);
 
-                //  レコード
-                writer.WriteLine(strBuf);
+                //  ヘッダー
+                writer.WriteLine(Properties.Resources.CheckRecordLogFile);
 
-                i += 1;
+                //  レコード（ログの初め）
+                writer.WriteLine(this.g_finishTime.ToString(Properties.Resources.TimeFormat));
+
+                //  データセットのデータ数分ループ
+                foreach (DataSetLog.DataTableLogRow row in this.dataSetLog.DataTableLog)
+                {
+                    //  1行文字列作成
+                    strBuf = i + ",";
+                    // Fields are joined with commas. A path that holds a comma or a quote is quoted
+                    // (csvField), so it is read back as one field.
+                    strBuf = strBuf + row.Type + ",";
+                    strBuf = strBuf + row.Result + ",";
+                    strBuf = strBuf + row.Code + ",";
+                    strBuf = strBuf + row.CName + ",";
+                    strBuf = strBuf + row.FFile + ",";
+                    strBuf = strBuf + row.FCTime + ",";
+                    strBuf = strBuf + row.FUTime + ",";
+                    strBuf = strBuf + row.FTTime + ",";
+                    strBuf = strBuf + row.FA + ",";
+                    strBuf = strBuf + row.FH + ",";
+                    strBuf = strBuf + row.FR + ",";
+                    strBuf = strBuf + csvField(row.OldPath) + ",";
+                    strBuf = strBuf + row.OldCTime + ",";
+                    strBuf = strBuf + row.OldUTime + ",";
+                    strBuf = strBuf + row.OldTTime + ",";
+                    strBuf = strBuf + row.OldA + ",";
+                    strBuf = strBuf + row.OldH + ",";
+                    strBuf = strBuf + row.OldR + ",";
+                    strBuf = strBuf + csvField(row.NewPath) + ",";
+                    strBuf = strBuf + row.NewCTime + ",";
+                    strBuf = strBuf + row.NewUTime + ",";
+                    strBuf = strBuf + row.NewTTime + ",";
+                    strBuf = strBuf + row.NewA + ",";
+                    strBuf = strBuf + row.NewH + ",";
+                    strBuf = strBuf + row.NewR;
+
+                    //  レコード
+                    writer.WriteLine(strBuf);
+
+                    i += 1;
+                }
+                writer.Close();
             }
-            writer.Close();
+            catch (Exception)
+            {
+                // The file is held open by another program or the folder cannot be written. The
+                // file is closed, the user is told, and the log is not reported as saved.
+                if (writer != null) writer.Close();
+                MessageBox.Show(Properties.Resources.Code01, Properties.Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);    //  エラー
+                return;
+            }
 
             //  終了のお知らせ
             MessageBox.Show(Properties.Resources.Code06, Properties.Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);         //  情報

@@ -113,6 +113,34 @@ namespace fRename.Tests
             }
         }
 
+        // Save log while the log file is held open elsewhere: an error is shown, not a crash, and no "saved" message.
+        [Fact]
+        public void SaveLogToFileHeldOpenShowsError()
+        {
+            string dir = Ui.NewFolder(Abc);
+            Ui.Run(form =>
+            {
+                Rename(form, dir);
+                Exception error = null;
+                Ui.Answer = (f, t) =>
+                {
+                    if (!(f is DlgLogList)) return null;
+                    string csv = LogCsv(form);
+                    using (new FileStream(csv, FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+                    {
+                        try { Ui.Click(f, "buttonSaveLog_Click"); }
+                        catch (Exception ex) { error = ex; }
+                    }
+                    File.Delete(csv);
+                    return DialogResult.OK;
+                };
+                Ui.Click(form, "toolStripButtonExcute_Click");
+                Assert.Null(error);
+                Assert.Contains(Ui.Res("Code01"), Ui.Messages);
+                Assert.DoesNotContain(Ui.Res("Code06"), Ui.Messages);
+            });
+        }
+
         // Undo in the run's log dialog: the names come back and the undo shows its own log.
         [Fact]
         public void UndoInLogDialogRestoresNames()
