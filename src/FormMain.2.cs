@@ -410,8 +410,8 @@ namespace fRename
                 //ファイル属性
                 try
                 {
-                    // The attributes are read once here. Each SetAttributes below starts from this
-                    // same value with one bit set or cleared.
+                    // atb is read once and updated in place with |= and &=, so each SetAttributes
+                    // below keeps the bits changed by the calls before it.
                     FileAttributes atb = File.GetAttributes(drLog.NewPath);
                     if (drLog.OldA != drLog.NewA)
                     {
@@ -419,11 +419,11 @@ namespace fRename
                         // value, including an empty one, means the attribute is cleared.
                         if (drLog.NewA == "A")
                         {
-                            File.SetAttributes(drLog.NewPath, (atb | FileAttributes.Archive));
+                            File.SetAttributes(drLog.NewPath, (atb |= FileAttributes.Archive));
                         }
                         else
                         {
-                            File.SetAttributes(drLog.NewPath, (atb & ~FileAttributes.Archive));
+                            File.SetAttributes(drLog.NewPath, (atb &= ~FileAttributes.Archive));
                         }
                         drLog.FA = true;
                     }
@@ -431,11 +431,11 @@ namespace fRename
                     {
                         if (drLog.NewH == "H")
                         {
-                            File.SetAttributes(drLog.NewPath, (atb | FileAttributes.Hidden));
+                            File.SetAttributes(drLog.NewPath, (atb |= FileAttributes.Hidden));
                         }
                         else
                         {
-                            File.SetAttributes(drLog.NewPath, (atb & ~FileAttributes.Hidden));
+                            File.SetAttributes(drLog.NewPath, (atb &= ~FileAttributes.Hidden));
                         }
                         drLog.FH = true;
                     }
@@ -443,11 +443,11 @@ namespace fRename
                     {
                         if (drLog.NewR == "R")
                         {
-                            File.SetAttributes(drLog.NewPath, (atb | FileAttributes.ReadOnly));
+                            File.SetAttributes(drLog.NewPath, (atb |= FileAttributes.ReadOnly));
                         }
                         else
                         {
-                            File.SetAttributes(drLog.NewPath, (atb & ~FileAttributes.ReadOnly));
+                            File.SetAttributes(drLog.NewPath, (atb &= ~FileAttributes.ReadOnly));
                         }
                         drLog.FR = true;
                     }
