@@ -573,6 +573,7 @@ namespace fRename
             //更新ログリスト
             DlgLogList dlgll = new DlgLogList(g_dsLog, cnt, pathlogfolder, g_finishTime);
             DialogResult drl = dlgll.ShowDialog();
+            dlgll.Dispose();
             // Yes in the log dialog undoes again. Because the pairs are swapped once more, this
             // redoes the batch, and each Yes recurses one level deeper.
             if (drl == DialogResult.Yes)

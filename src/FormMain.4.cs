@@ -953,6 +953,7 @@ public partial class FormMain : Form
 			string checkLogFolder = g_option.checkLogFolderPath(true);
 			DlgLogList dlg = new DlgLogList(g_dsLog, c, checkLogFolder, g_finishTime);
 			DialogResult uselog = dlg.ShowDialog();
+			dlg.Dispose();
 			// Answering Yes in the log dialog undoes the run that just finished.
 			if (uselog == DialogResult.Yes)
 			{

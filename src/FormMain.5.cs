@@ -179,6 +179,7 @@ namespace fRename
             DialogResult result1;
             // The dialog is modal, so the files are not touched until it closes.
             result1 = dlgLog.ShowDialog();
+            dlgLog.Dispose();
 
             // Only Yes runs the undo. Any other result leaves the files as they are, and the log
             // stays in memory.
