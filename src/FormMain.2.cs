@@ -289,9 +289,28 @@ namespace fRename
                     }
                     break;
 
+                //複製の取り消し
+                case 3:
+                    // Set by undoFile only: the copy at OldPath is removed. The original at NewPath
+                    // and its dates and attributes were never changed, so they are left alone.
+                    try
+                    {
+                        File.SetAttributes(drLog.OldPath, File.GetAttributes(drLog.OldPath) & ~FileAttributes.ReadOnly);
+                        File.Delete(drLog.OldPath);
+                        drLog.FFile = true;
+                        return cresult.success;
+                    }
+                    catch (Exception ex)
+                    {
+                        drLog.FFile = false;
+                        result = cresult.failure;
+                        saveErrorLog(ex.ToString());
+                    }
+                    break;
+
                 //エラー
                 default:
-                    // Any Code other than 0, 1 or 2 fails without touching the file.
+                    // Any Code other than 0 to 3 fails without touching the file.
                     result = cresult.failure;
                     break;
             }
@@ -391,8 +410,8 @@ namespace fRename
                 //ファイル属性
                 try
                 {
-                    // The attributes are read once here. Each SetAttributes below starts from this
-                    // same value with one bit set or cleared.
+                    // atb is read once and updated in place with |= and &=, so each SetAttributes
+                    // below keeps the bits changed by the calls before it.
                     FileAttributes atb = File.GetAttributes(drLog.NewPath);
                     if (drLog.OldA != drLog.NewA)
                     {
@@ -400,11 +419,11 @@ namespace fRename
                         // value, including an empty one, means the attribute is cleared.
                         if (drLog.NewA == "A")
                         {
-                            File.SetAttributes(drLog.NewPath, (atb | FileAttributes.Archive));
+                            File.SetAttributes(drLog.NewPath, (atb |= FileAttributes.Archive));
                         }
                         else
                         {
-                            File.SetAttributes(drLog.NewPath, (atb & ~FileAttributes.Archive));
+                            File.SetAttributes(drLog.NewPath, (atb &= ~FileAttributes.Archive));
                         }
                         drLog.FA = true;
                     }
@@ -412,11 +431,11 @@ namespace fRename
                     {
                         if (drLog.NewH == "H")
                         {
-                            File.SetAttributes(drLog.NewPath, (atb | FileAttributes.Hidden));
+                            File.SetAttributes(drLog.NewPath, (atb |= FileAttributes.Hidden));
                         }
                         else
                         {
-                            File.SetAttributes(drLog.NewPath, (atb & ~FileAttributes.Hidden));
+                            File.SetAttributes(drLog.NewPath, (atb &= ~FileAttributes.Hidden));
                         }
                         drLog.FH = true;
                     }
@@ -424,11 +443,11 @@ namespace fRename
                     {
                         if (drLog.NewR == "R")
                         {
-                            File.SetAttributes(drLog.NewPath, (atb | FileAttributes.ReadOnly));
+                            File.SetAttributes(drLog.NewPath, (atb |= FileAttributes.ReadOnly));
                         }
                         else
                         {
-                            File.SetAttributes(drLog.NewPath, (atb & ~FileAttributes.ReadOnly));
+                            File.SetAttributes(drLog.NewPath, (atb &= ~FileAttributes.ReadOnly));
                         }
                         drLog.FR = true;
                     }
@@ -448,7 +467,8 @@ namespace fRename
         public void undoFile()
         {
             // Undo runs the same conversion with Old and New swapped, so the file goes back from
-            // NewPath to OldPath and gets its old dates and attributes.
+            // NewPath to OldPath and gets its old dates and attributes. A copied file is undone by
+            // removing the copy.
             counter cnt = new counter();
 
             //処理数
@@ -518,6 +538,9 @@ namespace fRename
                 }
                 else
                 {
+                    // A copy (code 1) is undone by removing the copy (code 3), and that undo is
+                    // undone by copying again.
+                    if (drLog.Code == 1 || drLog.Code == 3) drLog.Code = (drLog.Code == 1) ? 3 : 1;
                     cr = convertFile(drLog);
                 }
 
@@ -550,6 +573,7 @@ namespace fRename
             //更新ログリスト
             DlgLogList dlgll = new DlgLogList(g_dsLog, cnt, pathlogfolder, g_finishTime);
             DialogResult drl = dlgll.ShowDialog();
+            dlgll.Dispose();
             // Yes in the log dialog undoes again. Because the pairs are swapped once more, this
             // redoes the batch, and each Yes recurses one level deeper.
             if (drl == DialogResult.Yes)

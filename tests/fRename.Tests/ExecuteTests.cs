@@ -113,6 +113,34 @@ namespace fRename.Tests
             }
         }
 
+        // Save log while the log file is held open elsewhere: an error is shown, not a crash, and no "saved" message.
+        [Fact]
+        public void SaveLogToFileHeldOpenShowsError()
+        {
+            string dir = Ui.NewFolder(Abc);
+            Ui.Run(form =>
+            {
+                Rename(form, dir);
+                Exception error = null;
+                Ui.Answer = (f, t) =>
+                {
+                    if (!(f is DlgLogList)) return null;
+                    string csv = LogCsv(form);
+                    using (new FileStream(csv, FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+                    {
+                        try { Ui.Click(f, "buttonSaveLog_Click"); }
+                        catch (Exception ex) { error = ex; }
+                    }
+                    File.Delete(csv);
+                    return DialogResult.OK;
+                };
+                Ui.Click(form, "toolStripButtonExcute_Click");
+                Assert.Null(error);
+                Assert.Contains(Ui.Res("Code01"), Ui.Messages);
+                Assert.DoesNotContain(Ui.Res("Code06"), Ui.Messages);
+            });
+        }
+
         // Undo in the run's log dialog: the names come back and the undo shows its own log.
         [Fact]
         public void UndoInLogDialogRestoresNames()
@@ -179,6 +207,34 @@ namespace fRename.Tests
             }
         }
 
+        // A saved log of names holding commas is read back and undone.
+        [Fact]
+        public void LogFileOpenUndoesSavedCsvOfNamesWithCommas()
+        {
+            string[] names = { "a,1.txt", "b,2.txt" };
+            string dir = Ui.NewFolder(names);
+            string csv = null;
+            try
+            {
+                Ui.Run(form =>
+                {
+                    csv = RenameAndSaveLog(form, dir);
+                });
+                Ui.Run(form =>
+                {
+                    int logs = 0;
+                    Ui.Answer = (f, t) => f.Text == Ui.Res("DlgTitleLogFileOpen") ? Ui.PickFile(f, csv)
+                        : f is DlgLogList && ++logs == 1 ? DialogResult.Yes : (DialogResult?)null;
+                    Ui.Click(form, "toolStripButtonLogFileOpen_Click");
+                    Assert.Equal(names, Names(dir));
+                });
+            }
+            finally
+            {
+                if (csv != null) File.Delete(csv);
+            }
+        }
+
         // Log file open on a CSV whose first line is not the marker: Code40, nothing loaded or undone.
         [Fact]
         public void LogFileOpenRefusesCsvWithoutMarker()
@@ -195,6 +251,35 @@ namespace fRename.Tests
                 Assert.Equal(0, form.g_dsLog.DataTableLog.Count);
                 Assert.DoesNotContain(Ui.Dialogs, d => d is DlgLogList);
                 Assert.Equal(new[] { "log.csv", "new.txt" }, Names(dir));
+            });
+        }
+
+        // Log file open on a log with only the marker, and on one with a row of too few fields: Code40, the run's log is kept.
+        [Fact]
+        public void LogFileOpenRefusesBrokenCsvAndKeepsCurrentLog()
+        {
+            string dir = Ui.NewFolder(Abc);
+            string headerOnly = Path.Combine(Ui.NewFolder(), "log.csv");
+            string badRow = Path.Combine(Ui.NewFolder(), "log.csv");
+            File.WriteAllLines(headerOnly, new[] { Ui.Res("CheckRecordLogFile") });
+            File.WriteAllLines(badRow, new[] { Ui.Res("CheckRecordLogFile"), "2026/01/01 00:00:00",
+                "0,File,Success,0,rename,True,False,False,False,False,False,False," + dir + "\\x.txt,,,,,,," + dir + "\\y.txt,,,,,,",
+                "1,File,Success" });
+            Ui.Run(form =>
+            {
+                Rename(form, dir);
+                Ui.Click(form, "toolStripButtonExcute_Click");
+                DateTime finished = Ui.Get<DateTime>(form, "g_finishTime");
+                string[] paths = form.g_dsLog.DataTableLog.Cast<DataSetLog.DataTableLogRow>().Select(r => r.NewPath).ToArray();
+                foreach (string csv in new[] { headerOnly, badRow })
+                {
+                    Ui.Answer = (f, t) => f.Text == Ui.Res("DlgTitleLogFileOpen") ? Ui.PickFile(f, csv) : (DialogResult?)null;
+                    Ui.Click(form, "toolStripButtonLogFileOpen_Click");
+                }
+                Assert.Equal(2, Ui.Messages.Count(m => m == Ui.Res("Code40")));
+                Assert.Equal(paths, form.g_dsLog.DataTableLog.Cast<DataSetLog.DataTableLogRow>().Select(r => r.NewPath).ToArray());
+                Assert.Equal(finished, Ui.Get<DateTime>(form, "g_finishTime"));
+                Assert.Single(Ui.Dialogs, d => d is DlgLogList);
             });
         }
 
@@ -287,6 +372,32 @@ namespace fRename.Tests
                 Assert.Equal("c.txt", Content(target, "c.txt"));
                 Assert.Equal("1", success);
                 Assert.Equal("2", failure);
+            });
+        }
+
+        // Undo of a copy run removes the copies, asks nothing and leaves the originals; Undo again copies them again.
+        [Fact]
+        public void UndoOfCopyRemovesCopiesAndUndoAgainCopiesAgain()
+        {
+            string dir = Ui.NewFolder(Abc);
+            string target = Ui.NewFolder();
+            Ui.Run(form =>
+            {
+                Load(form, dir, target, false, "radioButtonModeString");
+                string[] afterUndo = null;
+                int logs = 0;
+                Ui.Answer = (f, t) =>
+                {
+                    if (!(f is DlgLogList)) return null;
+                    if (++logs == 2) afterUndo = Names(target);
+                    return logs <= 2 ? DialogResult.Yes : DialogResult.OK;
+                };
+                Ui.Click(form, "toolStripButtonExcute_Click");
+                Assert.Empty(afterUndo);
+                Assert.DoesNotContain(Ui.Dialogs, d => d is DlgFileOperation);
+                Assert.Equal(Abc, Names(dir));
+                Assert.All(Abc, n => Assert.Equal(n, Content(dir, n)));
+                Assert.Equal(Abc, Names(target));
             });
         }
 
