@@ -719,11 +719,14 @@ namespace fRename
             if (index != -1)
             {
                 PropertyItem propItem = jpeg.PropertyItems[index];
-                // Only the first 19 bytes are read, which drops the terminating NUL before
-                // ParseExact.
-                string tstr = Encoding.ASCII.GetString(propItem.Value, 0, 19);
-                DateTime dt = DateTime.ParseExact(tstr, "yyyy:MM:dd HH:mm:ss", null);
-                taketime = dt.ToString(Resources.TimeFormat);
+                // Only the first 19 bytes are read, which drops the terminating NUL. A tag that is
+                // unset (zeros or blanks) or malformed counts as no taken time.
+                string tstr = Encoding.ASCII.GetString(propItem.Value, 0, Math.Min(19, propItem.Value.Length));
+                DateTime dt;
+                if (DateTime.TryParseExact(tstr, "yyyy:MM:dd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out dt))
+                {
+                    taketime = dt.ToString(Resources.TimeFormat);
+                }
             }
 
             //終了

@@ -323,6 +323,38 @@ namespace fRename.Tests
             return Encoding.ASCII.GetString(File.ReadAllBytes(cr2), 828, 19);
         }
 
+        // A JPEG whose Exif DateTimeOriginal (0x9003) holds the given 19 characters.
+        private static string NewJpeg(string taken)
+        {
+            var plain = new MemoryStream();
+            using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(plain, System.Drawing.Imaging.ImageFormat.Jpeg);
+            // TIFF header, IFD0 with one pointer to the Exif IFD at 26, the Exif IFD with 0x9003 pointing at 44, the text.
+            var tiff = new MemoryStream();
+            var w = new BinaryWriter(tiff);
+            w.Write(Encoding.ASCII.GetBytes("II*\0")); w.Write(8);
+            w.Write((short)1); w.Write((ushort)0x8769); w.Write((short)4); w.Write(1); w.Write(26); w.Write(0);
+            w.Write((short)1); w.Write((ushort)0x9003); w.Write((short)2); w.Write(20); w.Write(44); w.Write(0);
+            w.Write(Encoding.ASCII.GetBytes(taken + "\0"));
+            byte[] app1 = Encoding.ASCII.GetBytes("Exif\0\0").Concat(tiff.ToArray()).ToArray();
+            byte[] head = { 0xFF, 0xD8, 0xFF, 0xE1, (byte)((app1.Length + 2) >> 8), (byte)(app1.Length + 2) };
+            string jpeg = Path.Combine(Ui.NewFolder(), "p.jpg");
+            File.WriteAllBytes(jpeg, head.Concat(app1).Concat(plain.ToArray().Skip(2)).ToArray());
+            return jpeg;
+        }
+
+        // Taken time of a JPEG, read on a path libgdiplus can open (the list gives it a "\" path): a set date is read,
+        // one of zeros or blanks, as cameras write for none, reads as no taken time.
+        [Fact]
+        public void JpegTakenTimeIsReadAndAnUnsetOneIsNone()
+        {
+            Ui.Run(form =>
+            {
+                Assert.Equal(new DateTime(2020, 1, 2, 3, 4, 5).ToString(Ui.Res("TimeFormat")), Ui.Call(form, "getTakeTimeJpeg", NewJpeg("2020:01:02 03:04:05")));
+                Assert.Equal("", Ui.Call(form, "getTakeTimeJpeg", NewJpeg("0000:00:00 00:00:00")));
+                Assert.Equal("", Ui.Call(form, "getTakeTimeJpeg", NewJpeg("                   ")));
+            });
+        }
+
         // Taken times as CR2 (the option set in memory only, so the shared option file stays as it is), new taken time by calendar.
         private static void SetTakenTime(FormMain form)
         {
