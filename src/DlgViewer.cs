@@ -77,7 +77,9 @@ namespace fRename
 		public void drawPicture(String path)
 		{
 			// ファイルを開く
-			FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read);
+			// The file is read into memory, and that stream stays open with the image, as GDI+
+			// reads from it whenever the image is drawn; the file itself is not held open.
+			MemoryStream stream = new MemoryStream(File.ReadAllBytes(path));
 			// FromStream throws ArgumentException for data that is not an image; the previous
 			// picture then stays displayed.
 			try
@@ -90,7 +92,6 @@ namespace fRename
 				stream.Close();
 				return;
 			}
-			stream.Close();
 		}
 	}
 }
