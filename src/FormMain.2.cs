@@ -871,6 +871,9 @@ namespace fRename
             }
             Console.WriteLine("---------------------------------------------------");
 
+            //終了
+            bitmap.Dispose();
+
             MessageBox.Show(msg, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
