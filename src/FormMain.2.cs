@@ -907,15 +907,18 @@ namespace fRename
             //Exif情報の取得
             char getchar;
             string gettext = "";
-            for (int i = 0; i < 19; i++)
+            for (int i = 0; i < 19 && g_def.POS_YEAR2 + i < file.Length; i++)
             {
                 // The date is read as 19 ASCII bytes at the fixed offset g_def.POS_YEAR2, in the
-                // same format as the JPEG tag.
+                // same format as the JPEG tag. A short file or bytes that are no date give "".
                 getchar = (char)file[g_def.POS_YEAR2 + i];
                 gettext += getchar.ToString();
             }
-            DateTime dt = DateTime.ParseExact(gettext, "yyyy:MM:dd HH:mm:ss", null);
-            taketime = dt.ToString(Resources.TimeFormat);
+            DateTime dt;
+            if (DateTime.TryParseExact(gettext, "yyyy:MM:dd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out dt))
+            {
+                taketime = dt.ToString(Resources.TimeFormat);
+            }
 
             return taketime;
         }
