@@ -782,8 +782,17 @@ namespace fRename
                 //[書き込み]
                 jpeg.SetPropertyItem(propItem);
                 // Saving re-encodes the image as JPEG, which rewrites the file and its last-write
-                // time.
-                jpeg.Save(path, ImageFormat.Jpeg);
+                // time. A failed save (a read-only or locked file) releases the Bitmap and returns
+                // false; the backup is kept, as the file may have been partly written.
+                try
+                {
+                    jpeg.Save(path, ImageFormat.Jpeg);
+                }
+                catch
+                {
+                    jpeg.Dispose();
+                    return false;
+                }
                 result = true;
             }
 
@@ -963,7 +972,15 @@ namespace fRename
             }
 
             //ファイル保存
-            File.WriteAllBytes(path, file);
+            // A failed write (a read-only or locked file) returns false and keeps the backup.
+            try
+            {
+                File.WriteAllBytes(path, file);
+            }
+            catch
+            {
+                return false;
+            }
 
             //バックアップファイル削除
             File.Delete(pathback);
