@@ -85,7 +85,10 @@ namespace fRename
 			try
 			{
 				// ファイルを指定して、Imageオブジェクトを作成
+				// The previous image is disposed once it is replaced.
+				System.Drawing.Image old = pictureBoxView.Image;
 				pictureBoxView.Image = System.Drawing.Image.FromStream(stream);
+				if(old != null) old.Dispose();
 			}
 			catch (ArgumentException)
 			{
