@@ -743,11 +743,14 @@ namespace fRename
             if (index != -1)
             {
                 PropertyItem propItem = jpeg.PropertyItems[index];
-                // Only the first 19 bytes are read, which drops the terminating NUL before
-                // ParseExact.
-                string tstr = Encoding.ASCII.GetString(propItem.Value, 0, 19);
-                DateTime dt = DateTime.ParseExact(tstr, "yyyy:MM:dd HH:mm:ss", null);
-                taketime = dt.ToString(Resources.TimeFormat);
+                // Only the first 19 bytes are read, which drops the terminating NUL. A tag that is
+                // unset (zeros or blanks) or malformed counts as no taken time.
+                string tstr = Encoding.ASCII.GetString(propItem.Value, 0, Math.Min(19, propItem.Value.Length));
+                DateTime dt;
+                if (DateTime.TryParseExact(tstr, "yyyy:MM:dd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out dt))
+                {
+                    taketime = dt.ToString(Resources.TimeFormat);
+                }
             }
 
             //終了
@@ -803,8 +806,17 @@ namespace fRename
                 //[書き込み]
                 jpeg.SetPropertyItem(propItem);
                 // Saving re-encodes the image as JPEG, which rewrites the file and its last-write
-                // time.
-                jpeg.Save(path, ImageFormat.Jpeg);
+                // time. A failed save (a read-only or locked file) releases the Bitmap and returns
+                // false; the backup is kept, as the file may have been partly written.
+                try
+                {
+                    jpeg.Save(path, ImageFormat.Jpeg);
+                }
+                catch
+                {
+                    jpeg.Dispose();
+                    return false;
+                }
                 result = true;
             }
 
@@ -892,6 +904,9 @@ namespace fRename
             }
             Console.WriteLine("---------------------------------------------------");
 
+            //終了
+            bitmap.Dispose();
+
             MessageBox.Show(msg, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -925,15 +940,18 @@ namespace fRename
             //Exif情報の取得
             char getchar;
             string gettext = "";
-            for (int i = 0; i < 19; i++)
+            for (int i = 0; i < 19 && g_def.POS_YEAR2 + i < file.Length; i++)
             {
                 // The date is read as 19 ASCII bytes at the fixed offset g_def.POS_YEAR2, in the
-                // same format as the JPEG tag.
+                // same format as the JPEG tag. A short file or bytes that are no date give "".
                 getchar = (char)file[g_def.POS_YEAR2 + i];
                 gettext += getchar.ToString();
             }
-            DateTime dt = DateTime.ParseExact(gettext, "yyyy:MM:dd HH:mm:ss", null);
-            taketime = dt.ToString(Resources.TimeFormat);
+            DateTime dt;
+            if (DateTime.TryParseExact(gettext, "yyyy:MM:dd HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out dt))
+            {
+                taketime = dt.ToString(Resources.TimeFormat);
+            }
 
             return taketime;
         }
@@ -978,7 +996,15 @@ namespace fRename
             }
 
             //ファイル保存
-            File.WriteAllBytes(path, file);
+            // A failed write (a read-only or locked file) returns false and keeps the backup.
+            try
+            {
+                File.WriteAllBytes(path, file);
+            }
+            catch
+            {
+                return false;
+            }
 
             //バックアップファイル削除
             File.Delete(pathback);
