@@ -180,38 +180,11 @@ namespace fRename.Tests
             });
         }
 
-        // Log file open on a saved log, in a later session: it is read and undone.
+        // Log file open on a saved log, in a later session: it is read and undone, a name holding a comma too.
         [Fact]
         public void LogFileOpenUndoesSavedCsv()
         {
-            string dir = Ui.NewFolder(Abc);
-            string csv = null;
-            try
-            {
-                Ui.Run(form =>
-                {
-                    csv = RenameAndSaveLog(form, dir);
-                });
-                Ui.Run(form =>
-                {
-                    int logs = 0;
-                    Ui.Answer = (f, t) => f.Text == Ui.Res("DlgTitleLogFileOpen") ? Ui.PickFile(f, csv)
-                        : f is DlgLogList && ++logs == 1 ? DialogResult.Yes : (DialogResult?)null;
-                    Ui.Click(form, "toolStripButtonLogFileOpen_Click");
-                    Assert.Equal(Abc, Names(dir));
-                });
-            }
-            finally
-            {
-                if (csv != null) File.Delete(csv);
-            }
-        }
-
-        // A saved log of names holding commas is read back and undone.
-        [Fact]
-        public void LogFileOpenUndoesSavedCsvOfNamesWithCommas()
-        {
-            string[] names = { "a,1.txt", "b,2.txt" };
+            string[] names = { "a.txt", "b,2.txt", "c.txt" };
             string dir = Ui.NewFolder(names);
             string csv = null;
             try
