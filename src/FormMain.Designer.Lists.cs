@@ -5,7 +5,7 @@ namespace fRename
 	/// <summary>
 	/// Configures existing controls only; create them before calling, or it throws.
 	/// </summary>
-	private void InitializeComponentPart2()
+	private void InitializeComponentLists()
 	{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
 			this.toolStripButtonSettingOpen.Name = "toolStripButtonSettingOpen";

@@ -6,7 +6,7 @@ namespace fRename
 {
     public partial class FormMain : Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeComponentRuleTabs()
         {
             this.groupBoxMode.Controls.Add(this.radioButtonModeTime);
             this.groupBoxMode.Controls.Add(this.radioButtonModeString);

@@ -1000,9 +1000,9 @@ namespace fRename
             this.toolStripButtonSettingOpen.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.toolStripButtonSettingOpen.Image = global::fRename.Properties.Resources.FileLoad;
             this.toolStripButtonSettingOpen.ImageTransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeComponentLists();
+            this.InitializeComponentRuleTabs();
+            this.InitializeComponentDateTabsAndFolders();
 
         }
 

@@ -10,7 +10,7 @@ namespace fRename
         /// <summary>
         /// Shift ranges: hours ±8760 (365×24), minutes and seconds ±60 each.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentDateTabsAndFolders()
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
