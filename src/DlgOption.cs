@@ -46,7 +46,7 @@ namespace fRename
         private System.Windows.Forms.GroupBox groupBoxSetForm;
         private System.Windows.Forms.Button buttonInitForm;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.CheckBox checkBoxSetFrom;
+        private System.Windows.Forms.CheckBox checkBoxSetForm;
         private System.Windows.Forms.GroupBox groupBoxFileList;
         private System.Windows.Forms.CheckBox checkBoxSelectFile;
         private System.Windows.Forms.CheckBox checkBoxSelectFolder;
@@ -72,7 +72,7 @@ namespace fRename
         private System.Windows.Forms.RadioButton radioButtonSaveModeNon;
         private System.Windows.Forms.RadioButton radioButtonSaveModeAuto;
         private System.Windows.Forms.RadioButton radioButtonSaveModeConf;
-        private System.Windows.Forms.Button buttonCrearSettingList;
+        private System.Windows.Forms.Button buttonClearSettingList;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.TabPage tabPageOther;
         private System.Windows.Forms.GroupBox groupBoxViewerSize;
@@ -147,7 +147,7 @@ namespace fRename
             this.groupBoxSetForm = new System.Windows.Forms.GroupBox();
             this.buttonInitForm = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
-            this.checkBoxSetFrom = new System.Windows.Forms.CheckBox();
+            this.checkBoxSetForm = new System.Windows.Forms.CheckBox();
             this.groupBoxFileList = new System.Windows.Forms.GroupBox();
             this.checkBoxSelectFile = new System.Windows.Forms.CheckBox();
             this.checkBoxSelectFolder = new System.Windows.Forms.CheckBox();
@@ -161,7 +161,7 @@ namespace fRename
             this.radioButtonSaveModeNon = new System.Windows.Forms.RadioButton();
             this.radioButtonSaveModeAuto = new System.Windows.Forms.RadioButton();
             this.radioButtonSaveModeConf = new System.Windows.Forms.RadioButton();
-            this.buttonCrearSettingList = new System.Windows.Forms.Button();
+            this.buttonClearSettingList = new System.Windows.Forms.Button();
             this.label4 = new System.Windows.Forms.Label();
             this.tabPageColumns = new System.Windows.Forms.TabPage();
             this.buttonInitColumnsFile = new System.Windows.Forms.Button();
@@ -556,7 +556,7 @@ namespace fRename
             // 
             this.groupBoxSetForm.Controls.Add(this.buttonInitForm);
             this.groupBoxSetForm.Controls.Add(this.label3);
-            this.groupBoxSetForm.Controls.Add(this.checkBoxSetFrom);
+            this.groupBoxSetForm.Controls.Add(this.checkBoxSetForm);
             this.groupBoxSetForm.Location = new System.Drawing.Point(8, 190);
             this.groupBoxSetForm.Name = "groupBoxSetForm";
             this.groupBoxSetForm.Size = new System.Drawing.Size(480, 85);
@@ -583,15 +583,15 @@ namespace fRename
             this.label3.TabIndex = 1;
             this.label3.Text = "画面レイアウトを初期化する。";
             // 
-            // checkBoxSetFrom
+            // checkBoxSetForm
             // 
-            this.checkBoxSetFrom.AutoSize = true;
-            this.checkBoxSetFrom.Location = new System.Drawing.Point(12, 23);
-            this.checkBoxSetFrom.Name = "checkBoxSetFrom";
-            this.checkBoxSetFrom.Size = new System.Drawing.Size(236, 21);
-            this.checkBoxSetFrom.TabIndex = 0;
-            this.checkBoxSetFrom.Text = "前回終了時の画面レイアウトで起動する。";
-            this.checkBoxSetFrom.UseVisualStyleBackColor = true;
+            this.checkBoxSetForm.AutoSize = true;
+            this.checkBoxSetForm.Location = new System.Drawing.Point(12, 23);
+            this.checkBoxSetForm.Name = "checkBoxSetForm";
+            this.checkBoxSetForm.Size = new System.Drawing.Size(236, 21);
+            this.checkBoxSetForm.TabIndex = 0;
+            this.checkBoxSetForm.Text = "前回終了時の画面レイアウトで起動する。";
+            this.checkBoxSetForm.UseVisualStyleBackColor = true;
             // 
             // groupBoxFileList
             // 
@@ -680,7 +680,7 @@ namespace fRename
             // tabPageUserSetting
             // 
             this.tabPageUserSetting.Controls.Add(this.groupBoxSaveMode);
-            this.tabPageUserSetting.Controls.Add(this.buttonCrearSettingList);
+            this.tabPageUserSetting.Controls.Add(this.buttonClearSettingList);
             this.tabPageUserSetting.Controls.Add(this.label4);
             this.tabPageUserSetting.Location = new System.Drawing.Point(4, 26);
             this.tabPageUserSetting.Name = "tabPageUserSetting";
@@ -735,15 +735,15 @@ namespace fRename
             this.radioButtonSaveModeConf.Text = "終了時に毎回確認する。";
             this.radioButtonSaveModeConf.UseVisualStyleBackColor = true;
             // 
-            // buttonCrearSettingList
+            // buttonClearSettingList
             // 
-            this.buttonCrearSettingList.Location = new System.Drawing.Point(225, 12);
-            this.buttonCrearSettingList.Name = "buttonCrearSettingList";
-            this.buttonCrearSettingList.Size = new System.Drawing.Size(75, 23);
-            this.buttonCrearSettingList.TabIndex = 1;
-            this.buttonCrearSettingList.Text = "初期化";
-            this.buttonCrearSettingList.UseVisualStyleBackColor = true;
-            this.buttonCrearSettingList.Click += new System.EventHandler(this.buttonCrearSettingList_Click);
+            this.buttonClearSettingList.Location = new System.Drawing.Point(225, 12);
+            this.buttonClearSettingList.Name = "buttonClearSettingList";
+            this.buttonClearSettingList.Size = new System.Drawing.Size(75, 23);
+            this.buttonClearSettingList.TabIndex = 1;
+            this.buttonClearSettingList.Text = "初期化";
+            this.buttonClearSettingList.UseVisualStyleBackColor = true;
+            this.buttonClearSettingList.Click += new System.EventHandler(this.buttonClearSettingList_Click);
             // 
             // label4
             // 
@@ -1138,7 +1138,7 @@ namespace fRename
             this.main.g_option.selectFile = this.checkBoxSelectFile.Checked;
             this.main.g_option.groupSelect = this.checkBoxGroupSelect.Checked;
             this.main.g_option.groupColor = this.checkBoxGroupColor.Checked;
-            this.main.g_option.setForm = this.checkBoxSetFrom.Checked;
+            this.main.g_option.setForm = this.checkBoxSetForm.Checked;
 
             // ユーザ設定
             foreach (RadioButton button in this.groupBoxSaveMode.Controls) {
@@ -1221,7 +1221,7 @@ namespace fRename
             this.checkBoxSelectFile.Checked = this.main.g_option.selectFile;
             this.checkBoxGroupSelect.Checked = this.main.g_option.groupSelect;
             this.checkBoxGroupColor.Checked = this.main.g_option.groupColor;
-            this.checkBoxSetFrom.Checked = this.main.g_option.setForm;
+            this.checkBoxSetForm.Checked = this.main.g_option.setForm;
 
             // ユーザ設定
             foreach (RadioButton button in this.groupBoxSaveMode.Controls) {
@@ -1470,7 +1470,7 @@ namespace fRename
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void buttonCrearSettingList_Click(object sender, EventArgs e)
+        private void buttonClearSettingList_Click(object sender, EventArgs e)
         {
             // This runs the main form's clear-settings handler immediately. Cancel in this dialog
             // does not revert it.
@@ -1644,10 +1644,9 @@ namespace fRename
             this.main.g_option.setColumnsWidth(this.main);
 
             // 画像表示ダイアログのサイズ(初期化)
-            numericUpDownViewerWidth.Value = this.main.g_def.VIWERWIDTH;
-            // The height is set from VIWERWIDTH, the same constant used for the width, and the
-            // value must lie within 200..800.
-            numericUpDownViewerHeight.Value = this.main.g_def.VIWERWIDTH;
+            numericUpDownViewerWidth.Value = this.main.g_def.VIEWERWIDTH;
+            // The value must lie within 200..800.
+            numericUpDownViewerHeight.Value = this.main.g_def.VIEWERHEIGHT;
 
             // オプションファイル保存
             this.main.g_option.save(Application.StartupPath + @"\" + global::fRename.Properties.Resources.FileNameOption);

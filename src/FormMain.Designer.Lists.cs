@@ -186,7 +186,7 @@ namespace fRename
 			FCompressed,
 			FDirectory,
 			FHidden,
-			FNomal,
+			FNormal,
 			FReadOnly,
 			FSystem});
 			this.listViewFile.ContextMenuStrip = this.contextMenuStripFile;
@@ -270,11 +270,11 @@ namespace fRename
 			this.FHidden.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.FHidden.Width = 20;
 			// 
-			// FNomal
+			// FNormal
 			// 
-			this.FNomal.Text = "N";
-			this.FNomal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.FNomal.Width = 20;
+			this.FNormal.Text = "N";
+			this.FNormal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.FNormal.Width = 20;
 			// 
 			// FReadOnly
 			// 
@@ -468,7 +468,7 @@ namespace fRename
 			this.toolStripButtonListUpdate.Name = "toolStripButtonListUpdate";
 			this.toolStripButtonListUpdate.Size = new System.Drawing.Size(23, 24);
 			this.toolStripButtonListUpdate.ToolTipText = "ファイルリストの更新";
-			this.toolStripButtonListUpdate.Click += new System.EventHandler(this.toolStripButtonLsitUpdate_Click);
+			this.toolStripButtonListUpdate.Click += new System.EventHandler(this.toolStripButtonListUpdate_Click);
 			// 
 			// toolStripSeparator8
 			// 
@@ -711,7 +711,7 @@ namespace fRename
 			EOldCompressed,
 			EOldDirectory,
 			EOldHidden,
-			EOldNomal,
+			EOldNormal,
 			EOldReadOnly,
 			EOldSystem,
 			ENewArchive,
@@ -818,11 +818,11 @@ namespace fRename
 			this.EOldHidden.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			this.EOldHidden.Width = 20;
 			// 
-			// EOldNomal
+			// EOldNormal
 			// 
-			this.EOldNomal.Text = "N";
-			this.EOldNomal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.EOldNomal.Width = 20;
+			this.EOldNormal.Text = "N";
+			this.EOldNormal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.EOldNormal.Width = 20;
 			// 
 			// EOldReadOnly
 			// 

@@ -42,8 +42,8 @@ namespace fRename
             this.toolStripMenuItemInitialize = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator25 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuItemClearSettingFile = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemExcuteMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItemExcute = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExecuteMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemExecute = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator17 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripMenuItemUndo = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
@@ -66,7 +66,7 @@ namespace fRename
             this.toolStripSeparator23 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonUndo = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripButtonExcute = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonExecute = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButtonSettingOpen = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonSettingSave = new System.Windows.Forms.ToolStripButton();
@@ -98,7 +98,7 @@ namespace fRename
             this.FCompressed = new System.Windows.Forms.ColumnHeader();
             this.FDirectory = new System.Windows.Forms.ColumnHeader();
             this.FHidden = new System.Windows.Forms.ColumnHeader();
-            this.FNomal = new System.Windows.Forms.ColumnHeader();
+            this.FNormal = new System.Windows.Forms.ColumnHeader();
             this.FReadOnly = new System.Windows.Forms.ColumnHeader();
             this.FSystem = new System.Windows.Forms.ColumnHeader();
             this.contextMenuStripFile = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -160,7 +160,7 @@ namespace fRename
             this.EOldCompressed = new System.Windows.Forms.ColumnHeader();
             this.EOldDirectory = new System.Windows.Forms.ColumnHeader();
             this.EOldHidden = new System.Windows.Forms.ColumnHeader();
-            this.EOldNomal = new System.Windows.Forms.ColumnHeader();
+            this.EOldNormal = new System.Windows.Forms.ColumnHeader();
             this.EOldReadOnly = new System.Windows.Forms.ColumnHeader();
             this.EOldSystem = new System.Windows.Forms.ColumnHeader();
             this.ENewArchive = new System.Windows.Forms.ColumnHeader();
@@ -485,7 +485,7 @@ namespace fRename
             this.toolStripMenuItemEditMenu,
             this.toolStripMenuItemListMenu,
             this.toolStripMenuItemOptionMenu,
-            this.toolStripMenuItemExcuteMenu,
+            this.toolStripMenuItemExecuteMenu,
             this.toolStripMenuItemHelpMenu});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -700,7 +700,7 @@ namespace fRename
             this.toolStripMenuItemListReset.Name = "toolStripMenuItemListReset";
             this.toolStripMenuItemListReset.Size = new System.Drawing.Size(166, 22);
             this.toolStripMenuItemListReset.Text = "リセット(&R)";
-            this.toolStripMenuItemListReset.Click += new System.EventHandler(this.toolStripButtonLsitUpdate_Click);
+            this.toolStripMenuItemListReset.Click += new System.EventHandler(this.toolStripButtonListUpdate_Click);
             // 
             // toolStripMenuItemOptionMenu
             // 
@@ -749,26 +749,26 @@ namespace fRename
             this.toolStripMenuItemClearSettingFile.Text = "ユーザ設定一覧を初期化する(&C)";
             this.toolStripMenuItemClearSettingFile.Click += new System.EventHandler(this.toolStripMenuItemClearSettingFile_Click);
             // 
-            // toolStripMenuItemExcuteMenu
+            // toolStripMenuItemExecuteMenu
             // 
-            this.toolStripMenuItemExcuteMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItemExcute,
+            this.toolStripMenuItemExecuteMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripMenuItemExecute,
             this.toolStripSeparator17,
             this.toolStripMenuItemUndo,
             this.toolStripSeparator3,
             this.toolStripMenuItemLogFileOpen});
-            this.toolStripMenuItemExcuteMenu.Name = "toolStripMenuItemExcuteMenu";
-            this.toolStripMenuItemExcuteMenu.Size = new System.Drawing.Size(62, 22);
-            this.toolStripMenuItemExcuteMenu.Text = "実行(&R)";
+            this.toolStripMenuItemExecuteMenu.Name = "toolStripMenuItemExecuteMenu";
+            this.toolStripMenuItemExecuteMenu.Size = new System.Drawing.Size(62, 22);
+            this.toolStripMenuItemExecuteMenu.Text = "実行(&R)";
             // 
-            // toolStripMenuItemExcute
+            // toolStripMenuItemExecute
             // 
-            this.toolStripMenuItemExcute.Image = global::fRename.Properties.Resources.Exec;
-            this.toolStripMenuItemExcute.ImageTransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.toolStripMenuItemExcute.Name = "toolStripMenuItemExcute";
-            this.toolStripMenuItemExcute.Size = new System.Drawing.Size(189, 22);
-            this.toolStripMenuItemExcute.Text = "変換処理(&R)";
-            this.toolStripMenuItemExcute.Click += new System.EventHandler(this.toolStripButtonExcute_Click);
+            this.toolStripMenuItemExecute.Image = global::fRename.Properties.Resources.Exec;
+            this.toolStripMenuItemExecute.ImageTransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.toolStripMenuItemExecute.Name = "toolStripMenuItemExecute";
+            this.toolStripMenuItemExecute.Size = new System.Drawing.Size(189, 22);
+            this.toolStripMenuItemExecute.Text = "変換処理(&R)";
+            this.toolStripMenuItemExecute.Click += new System.EventHandler(this.toolStripButtonExecute_Click);
             // 
             // toolStripSeparator17
             // 
@@ -856,7 +856,7 @@ namespace fRename
             this.toolStripSeparator23,
             this.toolStripButtonUndo,
             this.toolStripSeparator4,
-            this.toolStripButtonExcute,
+            this.toolStripButtonExecute,
             this.toolStripSeparator5,
             this.toolStripButtonSettingOpen,
             this.toolStripButtonSettingSave,
@@ -980,15 +980,15 @@ namespace fRename
             this.toolStripSeparator4.Name = "toolStripSeparator4";
             this.toolStripSeparator4.Size = new System.Drawing.Size(6, 26);
             // 
-            // toolStripButtonExcute
+            // toolStripButtonExecute
             // 
-            this.toolStripButtonExcute.Image = global::fRename.Properties.Resources.Exec;
-            this.toolStripButtonExcute.ImageTransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.toolStripButtonExcute.Name = "toolStripButtonExcute";
-            this.toolStripButtonExcute.Size = new System.Drawing.Size(52, 23);
-            this.toolStripButtonExcute.Text = "変換";
-            this.toolStripButtonExcute.ToolTipText = "変換処理の実行";
-            this.toolStripButtonExcute.Click += new System.EventHandler(this.toolStripButtonExcute_Click);
+            this.toolStripButtonExecute.Image = global::fRename.Properties.Resources.Exec;
+            this.toolStripButtonExecute.ImageTransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.toolStripButtonExecute.Name = "toolStripButtonExecute";
+            this.toolStripButtonExecute.Size = new System.Drawing.Size(52, 23);
+            this.toolStripButtonExecute.Text = "変換";
+            this.toolStripButtonExecute.ToolTipText = "変換処理の実行";
+            this.toolStripButtonExecute.Click += new System.EventHandler(this.toolStripButtonExecute_Click);
             // 
             // toolStripSeparator5
             // 
@@ -1039,8 +1039,8 @@ namespace fRename
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemInitialize;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator25;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemClearSettingFile;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExcuteMenu;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExcute;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExecuteMenu;
+        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemExecute;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator17;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemUndo;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
@@ -1063,7 +1063,7 @@ namespace fRename
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator23;
         private System.Windows.Forms.ToolStripButton toolStripButtonUndo;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.ToolStripButton toolStripButtonExcute;
+        private System.Windows.Forms.ToolStripButton toolStripButtonExecute;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
         private System.Windows.Forms.ToolStripButton toolStripButtonSettingOpen;
         private System.Windows.Forms.ToolStripButton toolStripButtonSettingSave;
@@ -1095,7 +1095,7 @@ namespace fRename
         private System.Windows.Forms.ColumnHeader FCompressed;
         private System.Windows.Forms.ColumnHeader FDirectory;
         private System.Windows.Forms.ColumnHeader FHidden;
-        private System.Windows.Forms.ColumnHeader FNomal;
+        private System.Windows.Forms.ColumnHeader FNormal;
         private System.Windows.Forms.ColumnHeader FReadOnly;
         private System.Windows.Forms.ColumnHeader FSystem;
         private System.Windows.Forms.ContextMenuStrip contextMenuStripFile;
@@ -1157,7 +1157,7 @@ namespace fRename
         private System.Windows.Forms.ColumnHeader EOldCompressed;
         private System.Windows.Forms.ColumnHeader EOldDirectory;
         private System.Windows.Forms.ColumnHeader EOldHidden;
-        private System.Windows.Forms.ColumnHeader EOldNomal;
+        private System.Windows.Forms.ColumnHeader EOldNormal;
         private System.Windows.Forms.ColumnHeader EOldReadOnly;
         private System.Windows.Forms.ColumnHeader EOldSystem;
         private System.Windows.Forms.ColumnHeader ENewArchive;

@@ -101,7 +101,7 @@ namespace fRename
             /// <summary>
             /// The viewer is 300 by 300.
             /// </summary>
-            public int VIWERWIDTH
+            public int VIEWERWIDTH
             {
                 get
                 {

@@ -306,7 +306,7 @@ public partial class FormMain : Form
 	{
 		setFileList(comboBoxOldFolder.Text);
 	}
-	private void toolStripButtonLsitUpdate_Click(object sender, EventArgs e)
+	private void toolStripButtonListUpdate_Click(object sender, EventArgs e)
 	{
 		setFileList(comboBoxOldFolder.Text);
 	}
@@ -814,7 +814,7 @@ public partial class FormMain : Form
 		g_option.setColumnsPos(this);
 	}
 
-	private void toolStripButtonExcute_Click(object sender, EventArgs e)
+	private void toolStripButtonExecute_Click(object sender, EventArgs e)
 	{
 		
 		// The checks run in order: an empty list, then the source folder, then the target folder.

@@ -50,7 +50,7 @@ namespace fRename.Tests
                 Ui.Click(f, "buttonSaveLog_Click");
                 return DialogResult.OK;
             };
-            Ui.Click(form, "toolStripButtonExcute_Click");
+            Ui.Click(form, "toolStripButtonExecute_Click");
             return LogCsv(form);
         }
 
@@ -80,7 +80,7 @@ namespace fRename.Tests
                     }
                     return null;
                 };
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Equal(newNames, Names(dir));
                 Assert.Empty(newNames.Intersect(Abc));
                 Assert.Equal(3, rows);
@@ -134,7 +134,7 @@ namespace fRename.Tests
                     File.Delete(csv);
                     return DialogResult.OK;
                 };
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Null(error);
                 Assert.Contains(Ui.Res("Code01"), Ui.Messages);
                 Assert.DoesNotContain(Ui.Res("Code06"), Ui.Messages);
@@ -151,7 +151,7 @@ namespace fRename.Tests
                 Rename(form, dir);
                 int logs = 0;
                 Ui.Answer = (f, t) => f is DlgLogList && ++logs == 1 ? DialogResult.Yes : (DialogResult?)null;
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Equal(2, logs);
                 Assert.Equal(Abc, Names(dir));
             });
@@ -165,7 +165,7 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 string[] newNames = Rename(form, dir);
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 string[] afterUndo = null;
                 int logs = 0;
                 Ui.Answer = (f, t) =>
@@ -241,7 +241,7 @@ namespace fRename.Tests
             Ui.Run(form =>
             {
                 Rename(form, dir);
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 DateTime finished = Ui.Get<DateTime>(form, "g_finishTime");
                 string[] paths = form.g_dsLog.DataTableLog.Cast<DataSetLog.DataTableLogRow>().Select(r => r.NewPath).ToArray();
                 foreach (string csv in new[] { headerOnly, badRow })
@@ -291,7 +291,7 @@ namespace fRename.Tests
                     if (f is DlgLogList) { success = LabelText(f, "labelSuccess"); failure = LabelText(f, "labelFailure"); }
                     return null;
                 };
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Equal(new[] { first, second }, asked);
                 Assert.Equal(first, Content(target, first));
                 Assert.Equal("old", Content(target, second));
@@ -316,7 +316,7 @@ namespace fRename.Tests
                     if (f is DlgLogList) success = LabelText(f, "labelSuccess");
                     return null;
                 };
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Single(Ui.Dialogs, d => d is DlgFileOperation);
                 Assert.Equal(first, Content(target, first));
                 Assert.Equal(second, Content(target, second));
@@ -338,7 +338,7 @@ namespace fRename.Tests
                     if (f is DlgLogList) { success = LabelText(f, "labelSuccess"); failure = LabelText(f, "labelFailure"); }
                     return null;
                 };
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Single(Ui.Dialogs, d => d is DlgFileOperation);
                 Assert.Equal("old", Content(target, first));
                 Assert.Equal("old", Content(target, second));
@@ -365,7 +365,7 @@ namespace fRename.Tests
                     if (++logs == 2) afterUndo = Names(target);
                     return logs <= 2 ? DialogResult.Yes : DialogResult.OK;
                 };
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Empty(afterUndo);
                 Assert.DoesNotContain(Ui.Dialogs, d => d is DlgFileOperation);
                 Assert.Equal(Abc, Names(dir));
@@ -384,7 +384,7 @@ namespace fRename.Tests
                 Ui.Get<RadioButton>(form, "radioButtonStringFileNameLarge").Checked = true;
                 Ui.Get<RadioButton>(form, "radioButtonStringExtensionLarge").Checked = true;
                 Load(form, dir, dir, true, "radioButtonModeString");
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Equal(new[] { "ABC.TXT", "DEF.TXT" }, Names(dir));
                 Ui.Answer = (f, t) => f is DlgLogList && Ui.Dialogs.Count(d => d is DlgLogList) == 2 ? DialogResult.Yes : (DialogResult?)null;
                 Ui.Click(form, "toolStripButtonUndo_Click");
@@ -462,7 +462,7 @@ namespace fRename.Tests
                 Ui.Get<CheckBox>(form, "checkBoxReadOnly").Checked = true;
                 Ui.Get<CheckBox>(form, "checkBoxAttrR").Checked = true;
                 Load(form, Path.GetDirectoryName(cr2), Path.GetDirectoryName(cr2), true, "radioButtonModeTime");
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.Equal(new DateTime(2001, 2, 3, 4, 5, 6), File.GetLastWriteTime(cr2));
                 Assert.True(File.GetAttributes(cr2).HasFlag(FileAttributes.ReadOnly));
                 Assert.Equal("2002:03:04 05:06:07", Taken(cr2));

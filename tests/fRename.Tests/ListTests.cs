@@ -122,7 +122,7 @@ namespace fRename.Tests
             {
                 Open(form, dir);
                 File.WriteAllText(Path.Combine(dir, "b.txt"), "b");
-                Ui.Click(form, "toolStripButtonLsitUpdate_Click");
+                Ui.Click(form, "toolStripButtonListUpdate_Click");
                 Assert.Equal(new[] { "a.txt", "b.txt" }, Names(FileList(form)).OrderBy(n => n));
             });
         }
@@ -304,7 +304,7 @@ namespace fRename.Tests
                 Open(form, dir);
                 Assert.Equal(folderOrder, Names(FileList(form)));
                 Ui.Call(form, "listViewFile_ColumnClick", null, new ColumnClickEventArgs(3));
-                Ui.Click(form, "toolStripButtonLsitUpdate_Click");
+                Ui.Click(form, "toolStripButtonListUpdate_Click");
                 Assert.Equal(folderOrder.Where(n => n.EndsWith(".dat")).Concat(folderOrder.Where(n => n.EndsWith(".txt"))), Names(FileList(form)));
             });
         }

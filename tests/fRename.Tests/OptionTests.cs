@@ -231,7 +231,7 @@ namespace fRename.Tests
                     Ui.Answer = (f, text) => text == Ui.Res("Code35") ? DialogResult.Yes : (DialogResult?)null;
                     Ui.Click(dlg, "buttonInitValue_Click");
                     Ui.Click(dlg, "buttonClearHistory_Click");
-                    Ui.Click(dlg, "buttonCrearSettingList_Click");
+                    Ui.Click(dlg, "buttonClearSettingList_Click");
                     Ui.Click(dlg, "buttonInitForm_Click");
                 }, ok: false);
                 Assert.Equal("", forth.Text);

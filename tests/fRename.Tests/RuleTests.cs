@@ -39,7 +39,7 @@ namespace fRename.Tests
                 delete.Checked = true;
                 Assert.Equal(" " + Ui.Res("Mode_Move"), status.Text);
                 string newName = edit.Items[0].SubItems[4].Text;
-                Ui.Click(form, "toolStripButtonExcute_Click");
+                Ui.Click(form, "toolStripButtonExecute_Click");
                 Assert.True(File.Exists(Path.Combine(other, newName)));
                 Assert.False(File.Exists(Path.Combine(dir, "a.txt")));
 
