@@ -168,7 +168,7 @@ namespace fRename
             }
 
             //  終了のお知らせ
-            MessageBox.Show(Properties.Resources.Code06, Properties.Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);         //  情報
+            MessageBox.Show(Properties.Resources.Code06, Properties.Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);         //  情報
 
         }
         #endregion

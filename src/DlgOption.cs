@@ -1462,7 +1462,7 @@ namespace fRename
             this.main.g_history.init(main);
 
             // ユーザ通知
-            System.Windows.Forms.MessageBox.Show(global::fRename.Properties.Resources.Code14, global::fRename.Properties.Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            System.Windows.Forms.MessageBox.Show(global::fRename.Properties.Resources.Code14, global::fRename.Properties.Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>
@@ -1652,7 +1652,7 @@ namespace fRename
             this.main.g_option.save(Application.StartupPath + @"\" + global::fRename.Properties.Resources.FileNameOption);
 
             // ユーザ通知
-            System.Windows.Forms.MessageBox.Show(global::fRename.Properties.Resources.Code10, global::fRename.Properties.Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            System.Windows.Forms.MessageBox.Show(global::fRename.Properties.Resources.Code10, global::fRename.Properties.Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         /// <summary>

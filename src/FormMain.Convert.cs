@@ -496,7 +496,7 @@ namespace fRename
                         }
                         else
                         {
-                            MessageBox.Show(fRename.Properties.Resources.Code09, fRename.Properties.Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(fRename.Properties.Resources.Code09, fRename.Properties.Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             drLog.FFile = false;
                             cr = cresult.failure;
                             saveErrorLog(ex.ToString());
@@ -514,7 +514,7 @@ namespace fRename
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(fRename.Properties.Resources.Code09, fRename.Properties.Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(fRename.Properties.Resources.Code09, fRename.Properties.Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         drLog.FFile = false;
                         cr = cresult.failure;
                         saveErrorLog(ex.ToString());
@@ -529,7 +529,7 @@ namespace fRename
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(fRename.Properties.Resources.Code09, fRename.Properties.Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(fRename.Properties.Resources.Code09, fRename.Properties.Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         drLog.FFile = false;
                         cr = cresult.failure;
                         saveErrorLog(ex.ToString());

@@ -907,7 +907,7 @@ namespace fRename
             //終了
             bitmap.Dispose();
 
-            MessageBox.Show(msg, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(msg, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
 

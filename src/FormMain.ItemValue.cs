@@ -1768,7 +1768,7 @@ namespace fRename
                             // メッセージ表示
                             MessageBox.Show(
                                 Resources.Code23, 
-                                Resources.TitleInfomation, 
+                                Resources.TitleInformation, 
                                 MessageBoxButtons.OK, 
                                 MessageBoxIcon.Information
                                 );
@@ -1790,7 +1790,7 @@ namespace fRename
                         // 同一ファイル名に保存時は、メッセージ表示
                         MessageBox.Show(
                             Resources.Code23, 
-                            Resources.TitleInfomation,
+                            Resources.TitleInformation,
                             MessageBoxButtons.OK, 
                             MessageBoxIcon.Information
                             );

@@ -382,7 +382,7 @@ namespace fRename
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(Resources.Code09, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(Resources.Code09, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         saveErrorLog(err.ToString());
                     }
                     // Items are deselected one by one while iterating SelectedItems; the list is
@@ -395,7 +395,7 @@ namespace fRename
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(Resources.Code09, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(Resources.Code09, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         saveErrorLog(err.ToString());
                     }
                     item.Selected = false;
@@ -444,7 +444,7 @@ namespace fRename
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(Resources.Code09, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(Resources.Code09, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         saveErrorLog(err.ToString());
                     }
 
@@ -455,7 +455,7 @@ namespace fRename
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(Resources.Code09, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(Resources.Code09, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         saveErrorLog(err.ToString());
                     }
                 }
@@ -482,7 +482,7 @@ namespace fRename
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(Resources.Code09, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(Resources.Code09, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         saveErrorLog(err.ToString());
                     }
 
@@ -569,7 +569,7 @@ namespace fRename
                         }
                         else
                         {
-                            MessageBox.Show(Resources.Code09, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(Resources.Code09, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             saveErrorLog(err.ToString());
                             e.CancelEdit = true;
                         }
@@ -584,7 +584,7 @@ namespace fRename
                     }
                     catch (Exception err)
                     {
-                        MessageBox.Show(Resources.Code09, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(Resources.Code09, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         saveErrorLog(err.ToString());
                         e.CancelEdit = true;
                     }
@@ -712,7 +712,7 @@ namespace fRename
             {
                 g_item.init(false);
                 g_item.setValue(this);
-                MessageBox.Show(Resources.Code13, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Resources.Code13, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -763,7 +763,7 @@ namespace fRename
             {
                 g_item.getValue(this);
                 g_item.save(g_user.dict[toolStripComboBoxSettingList.Text]);
-                MessageBox.Show(Resources.Code23, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Resources.Code23, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
         }
@@ -861,7 +861,7 @@ namespace fRename
                 // 設定情報を初期化
                 g_user.init();
 
-                MessageBox.Show(Resources.Code36, Resources.TitleInfomation, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Resources.Code36, Resources.TitleInformation, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

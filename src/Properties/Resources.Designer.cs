@@ -1094,9 +1094,9 @@ namespace fRename.Properties {
             }
         }
         
-        internal static string TitleInfomation {
+        internal static string TitleInformation {
             get {
-                return ResourceManager.GetString("TitleInfomation", resourceCulture);
+                return ResourceManager.GetString("TitleInformation", resourceCulture);
             }
         }
         
