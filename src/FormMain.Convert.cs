@@ -13,8 +13,8 @@ namespace fRename
         #region "新ファイル名の編集"
         public void editNewFile(ListViewItem item, int cnt, string groupCTime, string groupUTime, Color groupColor)
         {
-            String FileNameWithoutExtension = Path.GetFileNameWithoutExtension(item.SubItems[0].Text);
-            String Extension = Path.GetExtension(item.SubItems[0].Text);
+            String FileNameWithoutExtension = Path.GetFileNameWithoutExtension(item.SubItems[def.lveOldName].Text);
+            String Extension = Path.GetExtension(item.SubItems[def.lveOldName].Text);
 
             String oldPath = this.g_item.oldFolderPath;
             String newPath = this.g_item.newFolderPath;
@@ -220,13 +220,13 @@ namespace fRename
             // Columns 6, 8 and 10 hold the current creation, modification and shooting times.
             // Columns 12, 14, 15 and 17 hold the attribute marks. The proposed values are written
             // to 7, 9, 11 and 19 to 22 at the end.
-            String oldCreateTime = item.SubItems[6].Text;
-            String oldUpdateTime = item.SubItems[8].Text;
-            String oldTakeTime = item.SubItems[10].Text;
-            String oldArchive = item.SubItems[12].Text;
-            String oldNotIndexed = item.SubItems[14].Text;
-            String oldHidden = item.SubItems[15].Text;
-            String oldReadOnly = item.SubItems[17].Text;
+            String oldCreateTime = item.SubItems[def.lveOldCTime].Text;
+            String oldUpdateTime = item.SubItems[def.lveOldUTime].Text;
+            String oldTakeTime = item.SubItems[def.lveOldTTime].Text;
+            String oldArchive = item.SubItems[def.lveOldA].Text;
+            String oldNotIndexed = item.SubItems[def.lveOldD].Text;
+            String oldHidden = item.SubItems[def.lveOldH].Text;
+            String oldReadOnly = item.SubItems[def.lveOldR].Text;
             // Dates and attributes change only in mode 6. In the other modes the current values
             // pass through unchanged, so only the name can differ.
             if (mode == 6)
@@ -240,21 +240,21 @@ namespace fRename
                     TimeSpan ts = new TimeSpan((Int32)numericUpDownCreateShiftTime.Value, (Int32)numericUpDownCreateShiftMinutes.Value, (Int32)numericUpDownCreateShiftSecond.Value);
                     // ParseExact throws if the column text does not match TimeFormat. The shift is
                     // hours, minutes and seconds added to the current value.
-                    DateTime oldCt = System.DateTime.ParseExact(item.SubItems[6].Text, fRename.Properties.Resources.TimeFormat, null);
+                    DateTime oldCt = System.DateTime.ParseExact(item.SubItems[def.lveOldCTime].Text, fRename.Properties.Resources.TimeFormat, null);
                     DateTime dt = oldCt + ts;
                     oldCreateTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
                 }
                 if (radioButtonCreateFromUpdate.Checked == true)
                 {
-                    oldCreateTime = item.SubItems[8].Text;
+                    oldCreateTime = item.SubItems[def.lveOldUTime].Text;
                 }
                 if (radioButtonCreateFromTake.Checked == true)
                 {
                     // An empty shooting time leaves the creation time as it was, instead of making
                     // it blank.
-                    if (item.SubItems[10].Text != "")
+                    if (item.SubItems[def.lveOldTTime].Text != "")
                     {
-                        oldCreateTime = item.SubItems[10].Text;
+                        oldCreateTime = item.SubItems[def.lveOldTTime].Text;
                     }
                 }
                 if (radioButtonCreateSetNewTime.Checked == true)
@@ -272,19 +272,19 @@ namespace fRename
                 if (radioButtonUpdateShiftTime.Checked == true)
                 {
                     TimeSpan ts = new TimeSpan((Int32)numericUpDownUpdateShiftTime.Value, (Int32)numericUpDownUpdateShiftMinutes.Value, (Int32)numericUpDownUpdateShiftSecond.Value);
-                    DateTime oldUt = System.DateTime.ParseExact(item.SubItems[8].Text, fRename.Properties.Resources.TimeFormat, null);
+                    DateTime oldUt = System.DateTime.ParseExact(item.SubItems[def.lveOldUTime].Text, fRename.Properties.Resources.TimeFormat, null);
                     DateTime dt = oldUt + ts;
                     oldUpdateTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
                 }
                 if (radioButtonUpdateFromCreate.Checked == true)
                 {
-                    oldUpdateTime = item.SubItems[6].Text;
+                    oldUpdateTime = item.SubItems[def.lveOldCTime].Text;
                 }
                 if (radioButtonUpdateFromTake.Checked == true)
                 {
-                    if (item.SubItems[10].Text != "")
+                    if (item.SubItems[def.lveOldTTime].Text != "")
                     {
-                        oldUpdateTime = item.SubItems[10].Text;
+                        oldUpdateTime = item.SubItems[def.lveOldTTime].Text;
                     }
                 }
                 if (radioButtonUpdateSetNewTime.Checked == true)
@@ -305,21 +305,21 @@ namespace fRename
                     }
                     if (radioButtonTakeShiftTime.Checked == true)
                     {
-                        if (item.SubItems[10].Text != "")
+                        if (item.SubItems[def.lveOldTTime].Text != "")
                         {
                             TimeSpan ts = new TimeSpan((Int32)numericUpDownTakeShiftTime.Value, (Int32)numericUpDownTakeShiftMinutes.Value, (Int32)numericUpDownTakeShiftSecond.Value);
-                            DateTime oldTt = System.DateTime.ParseExact(item.SubItems[10].Text, fRename.Properties.Resources.TimeFormat, null);
+                            DateTime oldTt = System.DateTime.ParseExact(item.SubItems[def.lveOldTTime].Text, fRename.Properties.Resources.TimeFormat, null);
                             DateTime dt = oldTt + ts;
                             oldTakeTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
                         }
                     }
                     if (radioButtonTakeFromCreate.Checked == true)
                     {
-                        oldTakeTime = item.SubItems[6].Text;
+                        oldTakeTime = item.SubItems[def.lveOldCTime].Text;
                     }
                     if (radioButtonTakeFromUpdate.Checked == true)
                     {
-                        oldTakeTime = item.SubItems[8].Text;
+                        oldTakeTime = item.SubItems[def.lveOldUTime].Text;
                     }
                 }
                 // The outer check box turns on changing the attribute. The Attr check box gives
@@ -402,19 +402,19 @@ namespace fRename
             // The icon is picked in steps, and each later step overrides the earlier ones. First
             // comes unchanged (every column equal, including the folder), then folder or file,
             // then the name already existing in a different target folder, then the dummy entry.
-            if (item.SubItems[0].Text == newFileName
-             && item.SubItems[1].Text == newPath
-             && item.SubItems[6].Text == oldCreateTime
-             && item.SubItems[8].Text == oldUpdateTime
-             && item.SubItems[10].Text == oldTakeTime
-             && item.SubItems[12].Text == oldArchive
-             && item.SubItems[14].Text == oldNotIndexed
-             && item.SubItems[15].Text == oldHidden
-             && item.SubItems[17].Text == oldReadOnly)
+            if (item.SubItems[def.lveOldName].Text == newFileName
+             && item.SubItems[def.lveOldPath].Text == newPath
+             && item.SubItems[def.lveOldCTime].Text == oldCreateTime
+             && item.SubItems[def.lveOldUTime].Text == oldUpdateTime
+             && item.SubItems[def.lveOldTTime].Text == oldTakeTime
+             && item.SubItems[def.lveOldA].Text == oldArchive
+             && item.SubItems[def.lveOldD].Text == oldNotIndexed
+             && item.SubItems[def.lveOldH].Text == oldHidden
+             && item.SubItems[def.lveOldR].Text == oldReadOnly)
             {
                 item.ImageIndex = 5;
             }
-            else if (item.SubItems[14].Text == "D")
+            else if (item.SubItems[def.lveOldD].Text == "D")
             {
                 item.ImageIndex = 2;
             }
@@ -422,7 +422,7 @@ namespace fRename
             {
                 item.ImageIndex = 3;
             }
-            if (item.SubItems[14].Text == "D")
+            if (item.SubItems[def.lveOldD].Text == "D")
             {
                 if (oldPath != newPath)
                 {
@@ -444,20 +444,20 @@ namespace fRename
                     }
                 }
             }
-            if (item.SubItems[0].Text == fRename.Properties.Resources.FileNameDummy)
+            if (item.SubItems[def.lveOldName].Text == fRename.Properties.Resources.FileNameDummy)
             {
                 item.ImageIndex = 4;
             }
 
-            item.SubItems[4].Text = newFileName;
-            item.SubItems[5].Text = newPath;
-            item.SubItems[7].Text = oldCreateTime;
-            item.SubItems[9].Text = oldUpdateTime;
-            item.SubItems[11].Text = oldTakeTime;
-            item.SubItems[19].Text = oldArchive;
-            item.SubItems[20].Text = oldNotIndexed;
-            item.SubItems[21].Text = oldHidden;
-            item.SubItems[22].Text = oldReadOnly;
+            item.SubItems[def.lveNewName].Text = newFileName;
+            item.SubItems[def.lveNewPath].Text = newPath;
+            item.SubItems[def.lveNewCTime].Text = oldCreateTime;
+            item.SubItems[def.lveNewUTime].Text = oldUpdateTime;
+            item.SubItems[def.lveNewTTime].Text = oldTakeTime;
+            item.SubItems[def.lveNewA].Text = oldArchive;
+            item.SubItems[def.lveNewD].Text = oldNotIndexed;
+            item.SubItems[def.lveNewH].Text = oldHidden;
+            item.SubItems[def.lveNewR].Text = oldReadOnly;
 
         }
         #endregion

@@ -329,14 +329,14 @@ namespace fRename
                         // writes it as RAW at a fixed offset.
                         switch (g_option.setTakeTime)
                         {
-                            case 0:
+                            case def.imgNot:
                                 break;
 
-                            case 1:
+                            case def.imgJpeg:
                                 drLog.FTTime = setTakeTimeJpeg(drLog.NewPath, drLog.NewTTime);
                                 break;
 
-                            case 2:
+                            case def.imgCR2:
                                 drLog.FTTime = setTakeTimeCR2(drLog.NewPath, drLog.NewTTime);
                                 break;
                         }
@@ -345,14 +345,14 @@ namespace fRename
                     {
                         switch (g_option.setTakeTime)
                         {
-                            case 0:
+                            case def.imgNot:
                                 break;
 
-                            case 1:
+                            case def.imgJpeg:
                                 drLog.FTTime = false;
                                 break;
 
-                            case 2:
+                            case def.imgCR2:
                                 drLog.FTTime = false;
                                 break;
                         }

@@ -336,7 +336,7 @@ public partial class FormMain : Form
 			ListViewItem g = new ListViewItem(item.Text);	//0=old_name
 			// In the file list the type flag is column 9 ("D" = folder). In the edit list it moves
 			// to column 14, because of the new-name, date and time slots added here.
-			if (item.SubItems[9].Text == "D")
+			if (item.SubItems[def.lvfD].Text == "D")
 			{
 				g.ImageIndex = 2;//アイコンをフォルダ
 			}
@@ -344,29 +344,29 @@ public partial class FormMain : Form
 			{
 				g.ImageIndex = 3;//アイコンをファイル
 			}
-			// SubItems are reused rather than copied. The edit row is laid out as old
-			// name/path/date/time, new name, then alternating old/new pairs for dates, plus size,
-			// type, attributes, hidden, security and four blank tail columns.
-			g.SubItems.Add(item.SubItems[1]);	//1=old_path
-			g.SubItems.Add(item.SubItems[2]);	//2=old_date
-			g.SubItems.Add(item.SubItems[3]);	//3=old_time
+			// SubItems are reused rather than copied. The edit row holds the old name, path, size
+			// and kind, the new name and path, old/new pairs for the three times, the seven old
+			// attribute flags and four blank new-attribute columns.
+			g.SubItems.Add(item.SubItems[def.lvfPath]);
+			g.SubItems.Add(item.SubItems[def.lvfSize]);
+			g.SubItems.Add(item.SubItems[def.lvfKind]);
 			g.SubItems.Add("");
 			
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[4]);	//new_date
+			g.SubItems.Add(item.SubItems[def.lvfCTime]);
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[5]);	//new_time
+			g.SubItems.Add(item.SubItems[def.lvfUTime]);
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[6]);	//create_date
+			g.SubItems.Add(item.SubItems[def.lvfTTime]);
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[7]);	//create_time
+			g.SubItems.Add(item.SubItems[def.lvfA]);
 
-			g.SubItems.Add(item.SubItems[8]);	//current_size
-			g.SubItems.Add(item.SubItems[9]); //type              //★fileconvert速度の為
-			g.SubItems.Add(item.SubItems[10]);	//attribute
-			g.SubItems.Add(item.SubItems[11]);  //cAttributes       //★fileconvert速度の為
-			g.SubItems.Add(item.SubItems[12]);	//hidden
-			g.SubItems.Add(item.SubItems[13]);  //security          //★fileconvert速度の為
+			g.SubItems.Add(item.SubItems[def.lvfC]);
+			g.SubItems.Add(item.SubItems[def.lvfD]);  //★fileconvert速度の為
+			g.SubItems.Add(item.SubItems[def.lvfH]);
+			g.SubItems.Add(item.SubItems[def.lvfN]);  //★fileconvert速度の為
+			g.SubItems.Add(item.SubItems[def.lvfR]);
+			g.SubItems.Add(item.SubItems[def.lvfS]);  //★fileconvert速度の為
 
 			g.SubItems.Add("");//function
 			g.SubItems.Add("");//★直接実行
@@ -403,7 +403,7 @@ public partial class FormMain : Form
 		foreach (ListViewItem item in new ArrayList(listViewFile.Items))
 		{
 			ListViewItem g = new ListViewItem(item.Text);	//0=old_name
-			if (item.SubItems[9].Text == "D")
+			if (item.SubItems[def.lvfD].Text == "D")
 			{
 				g.ImageIndex = 2;//アイコンをフォルダ
 			}
@@ -411,26 +411,26 @@ public partial class FormMain : Form
 			{
 				g.ImageIndex = 3;//アイコンをファイル
 			}
-			g.SubItems.Add(item.SubItems[1]);	//1=old_path
-			g.SubItems.Add(item.SubItems[2]);	//2=old_date
-			g.SubItems.Add(item.SubItems[3]);	//3=old_time
+			g.SubItems.Add(item.SubItems[def.lvfPath]);
+			g.SubItems.Add(item.SubItems[def.lvfSize]);
+			g.SubItems.Add(item.SubItems[def.lvfKind]);
 			g.SubItems.Add("");
 
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[4]);	//new_date
+			g.SubItems.Add(item.SubItems[def.lvfCTime]);
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[5]);	//new_time
+			g.SubItems.Add(item.SubItems[def.lvfUTime]);
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[6]);	//create_date
+			g.SubItems.Add(item.SubItems[def.lvfTTime]);
 			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[7]);	//create_time
+			g.SubItems.Add(item.SubItems[def.lvfA]);
 
-			g.SubItems.Add(item.SubItems[8]);	//current_size
-			g.SubItems.Add(item.SubItems[9]); //type              //fileconvert速度の為
-			g.SubItems.Add(item.SubItems[10]);	//attribute
-			g.SubItems.Add(item.SubItems[11]);  //cAttributes       //fileconvert速度の為
-			g.SubItems.Add(item.SubItems[12]);	//hidden
-			g.SubItems.Add(item.SubItems[13]);  //security          //fileconvert速度の為
+			g.SubItems.Add(item.SubItems[def.lvfC]);
+			g.SubItems.Add(item.SubItems[def.lvfD]);  //fileconvert速度の為
+			g.SubItems.Add(item.SubItems[def.lvfH]);
+			g.SubItems.Add(item.SubItems[def.lvfN]);  //fileconvert速度の為
+			g.SubItems.Add(item.SubItems[def.lvfR]);
+			g.SubItems.Add(item.SubItems[def.lvfS]);  //fileconvert速度の為
 			g.SubItems.Add("");//function
 			g.SubItems.Add("");//★直接実行
 			g.SubItems.Add("");//memo
@@ -465,7 +465,7 @@ public partial class FormMain : Form
 		{
 			// Blank dummy rows do not exist in the source folder, so they are dropped instead of
 			// going back to the file list.
-			if (item.SubItems[0].Text == Resources.FileNameDummy)
+			if (item.SubItems[def.lveOldName].Text == Resources.FileNameDummy)
 			{
 				item.Selected = false;	//計算を軽くする為の操作
 				item.Remove();
@@ -473,7 +473,7 @@ public partial class FormMain : Form
 			else
 			{
 				ListViewItem g = new ListViewItem(item.Text);
-				if (item.SubItems[14].Text == "D")
+				if (item.SubItems[def.lveOldD].Text == "D")
 				{
 					g.ImageIndex = 2;//アイコンをフォルダ
 				}
@@ -481,22 +481,22 @@ public partial class FormMain : Form
 				{
 					g.ImageIndex = 3;//アイコンをファイル
 				}
-				g.SubItems.Add(item.SubItems[1]);
-				g.SubItems.Add(item.SubItems[2]);
-				g.SubItems.Add(item.SubItems[3]);
+				g.SubItems.Add(item.SubItems[def.lveOldPath]);
+				g.SubItems.Add(item.SubItems[def.lveOldSize]);
+				g.SubItems.Add(item.SubItems[def.lveOldKind]);
 				// Only the old-value columns of the edit row are taken back, so the rebuilt row
 				// has the file list layout again. Columns 4, 5, 7, 9, 11 and the tail columns are
 				// dropped.
-				g.SubItems.Add(item.SubItems[6]);
-				g.SubItems.Add(item.SubItems[8]);
-				g.SubItems.Add(item.SubItems[10]);
-				g.SubItems.Add(item.SubItems[12]);
-				g.SubItems.Add(item.SubItems[13]);
-				g.SubItems.Add(item.SubItems[14]);
-				g.SubItems.Add(item.SubItems[15]);
-				g.SubItems.Add(item.SubItems[16]);
-				g.SubItems.Add(item.SubItems[17]);
-				g.SubItems.Add(item.SubItems[18]);
+				g.SubItems.Add(item.SubItems[def.lveOldCTime]);
+				g.SubItems.Add(item.SubItems[def.lveOldUTime]);
+				g.SubItems.Add(item.SubItems[def.lveOldTTime]);
+				g.SubItems.Add(item.SubItems[def.lveOldA]);
+				g.SubItems.Add(item.SubItems[def.lveOldC]);
+				g.SubItems.Add(item.SubItems[def.lveOldD]);
+				g.SubItems.Add(item.SubItems[def.lveOldH]);
+				g.SubItems.Add(item.SubItems[def.lveOldN]);
+				g.SubItems.Add(item.SubItems[def.lveOldR]);
+				g.SubItems.Add(item.SubItems[def.lveOldS]);
 				this.listViewFile.Items.Add(g);
 				//取り込んだ項目は消す
 				item.Selected = false;	//計算を軽くする為の操作
@@ -526,14 +526,14 @@ public partial class FormMain : Form
 
 		foreach (ListViewItem item in new ArrayList(listViewEdit.Items))
 		{
-			if (item.SubItems[0].Text == Resources.FileNameDummy)
+			if (item.SubItems[def.lveOldName].Text == Resources.FileNameDummy)
 			{
 				item.Remove();
 			}
 			else
 			{
 				ListViewItem g = new ListViewItem(item.Text);
-				if (item.SubItems[14].Text == "D")
+				if (item.SubItems[def.lveOldD].Text == "D")
 				{
 					g.ImageIndex = 2;//アイコンをフォルダ
 				}
@@ -541,19 +541,19 @@ public partial class FormMain : Form
 				{
 					g.ImageIndex = 3;//アイコンをファイル
 				}
-				g.SubItems.Add(item.SubItems[1]);
-				g.SubItems.Add(item.SubItems[2]);
-				g.SubItems.Add(item.SubItems[3]);
-				g.SubItems.Add(item.SubItems[6]);
-				g.SubItems.Add(item.SubItems[8]);
-				g.SubItems.Add(item.SubItems[10]);
-				g.SubItems.Add(item.SubItems[12]);
-				g.SubItems.Add(item.SubItems[13]);
-				g.SubItems.Add(item.SubItems[14]);
-				g.SubItems.Add(item.SubItems[15]);
-				g.SubItems.Add(item.SubItems[16]);
-				g.SubItems.Add(item.SubItems[17]);
-				g.SubItems.Add(item.SubItems[18]);
+				g.SubItems.Add(item.SubItems[def.lveOldPath]);
+				g.SubItems.Add(item.SubItems[def.lveOldSize]);
+				g.SubItems.Add(item.SubItems[def.lveOldKind]);
+				g.SubItems.Add(item.SubItems[def.lveOldCTime]);
+				g.SubItems.Add(item.SubItems[def.lveOldUTime]);
+				g.SubItems.Add(item.SubItems[def.lveOldTTime]);
+				g.SubItems.Add(item.SubItems[def.lveOldA]);
+				g.SubItems.Add(item.SubItems[def.lveOldC]);
+				g.SubItems.Add(item.SubItems[def.lveOldD]);
+				g.SubItems.Add(item.SubItems[def.lveOldH]);
+				g.SubItems.Add(item.SubItems[def.lveOldN]);
+				g.SubItems.Add(item.SubItems[def.lveOldR]);
+				g.SubItems.Add(item.SubItems[def.lveOldS]);
 				this.listViewFile.Items.Add(g);
 				//取り込んだ項目は消す
 				item.Remove();
@@ -722,7 +722,7 @@ public partial class FormMain : Form
 			foreach (ListViewItem item in listViewEdit.SelectedItems)
 			{
 				group_first = item.Index;
-				filename = Path.GetFileNameWithoutExtension(item.SubItems[0].Text);
+				filename = Path.GetFileNameWithoutExtension(item.SubItems[def.lveOldName].Text);
 				break;
 			}
 
@@ -734,7 +734,7 @@ public partial class FormMain : Form
 				// This scan walks toward index 0 and stops at row 0.
 				while (true)
 				{
-					if (filename == Path.GetFileNameWithoutExtension(listViewEdit.Items[index].SubItems[0].Text))
+					if (filename == Path.GetFileNameWithoutExtension(listViewEdit.Items[index].SubItems[def.lveOldName].Text))
 					{
 						listViewEdit.Items[index].Selected = true;
 					}
@@ -753,7 +753,7 @@ public partial class FormMain : Form
 				// This scan walks toward the end and stops at the last row.
 				while (true)
 				{
-					if (filename == Path.GetFileNameWithoutExtension(listViewEdit.Items[index].SubItems[0].Text))
+					if (filename == Path.GetFileNameWithoutExtension(listViewEdit.Items[index].SubItems[def.lveOldName].Text))
 					{
 						listViewEdit.Items[index].Selected = true;
 					}
@@ -854,7 +854,7 @@ public partial class FormMain : Form
 			g_write = wmode.question;
 
 			//個別変換モード確認
-			int mode = editCode(listViewEdit.Items[0].SubItems[0].Text, listViewEdit.Items[0].SubItems[4].Text);
+			int mode = editCode(listViewEdit.Items[0].SubItems[def.lveOldName].Text, listViewEdit.Items[0].SubItems[def.lveNewName].Text);
 			string h;
 			switch (mode)
 			{
@@ -874,7 +874,7 @@ public partial class FormMain : Form
 
 			for (int i = 0; i < listViewEdit.Items.Count; i++)
 			{
-				if (listViewEdit.Items[i].SubItems[0].Text == Resources.FileNameDummy)
+				if (listViewEdit.Items[i].SubItems[def.lveOldName].Text == Resources.FileNameDummy)
 				{
 					// Dummy rows still get a log row. This keeps log row i matched to list row i,
 					// which DataTableLog[i] below relies on.
@@ -901,24 +901,24 @@ public partial class FormMain : Form
 						h,
 						false, false, false,
 						false, false, false, false,
-						comboBoxOldFolder.Text + "\\" + listViewEdit.Items[i].SubItems[0].Text, 	//FromFullPath
-						listViewEdit.Items[i].SubItems[6].Text,	//FromCreateTime
-						listViewEdit.Items[i].SubItems[8].Text,	//FromUpdateTime
-						listViewEdit.Items[i].SubItems[10].Text,	//FromSize
-						listViewEdit.Items[i].SubItems[12].Text,	//FromAttribute
-						listViewEdit.Items[i].SubItems[15].Text,	//FromHidden
-						listViewEdit.Items[i].SubItems[17].Text,	//FromSecurity
-						comboBoxNewFolder.Text + "\\" + listViewEdit.Items[i].SubItems[4].Text,	//ToFullPath
-						listViewEdit.Items[i].SubItems[7].Text,	//ToCreateTime
-						listViewEdit.Items[i].SubItems[9].Text,	//ToUpdateTime
-						listViewEdit.Items[i].SubItems[11].Text,	//ToFinalTime
-						listViewEdit.Items[i].SubItems[19].Text,	//ToAttribute
-						listViewEdit.Items[i].SubItems[21].Text,	//ToHidden//★直接実行
-						listViewEdit.Items[i].SubItems[22].Text);	//ToSecurity
+						comboBoxOldFolder.Text + "\\" + listViewEdit.Items[i].SubItems[def.lveOldName].Text,
+						listViewEdit.Items[i].SubItems[def.lveOldCTime].Text,
+						listViewEdit.Items[i].SubItems[def.lveOldUTime].Text,
+						listViewEdit.Items[i].SubItems[def.lveOldTTime].Text,
+						listViewEdit.Items[i].SubItems[def.lveOldA].Text,
+						listViewEdit.Items[i].SubItems[def.lveOldH].Text,
+						listViewEdit.Items[i].SubItems[def.lveOldR].Text,
+						comboBoxNewFolder.Text + "\\" + listViewEdit.Items[i].SubItems[def.lveNewName].Text,
+						listViewEdit.Items[i].SubItems[def.lveNewCTime].Text,
+						listViewEdit.Items[i].SubItems[def.lveNewUTime].Text,
+						listViewEdit.Items[i].SubItems[def.lveNewTTime].Text,
+						listViewEdit.Items[i].SubItems[def.lveNewA].Text,
+						listViewEdit.Items[i].SubItems[def.lveNewH].Text,	//★直接実行
+						listViewEdit.Items[i].SubItems[def.lveNewR].Text);
 					// If the row is a folder it goes through convertFolder, otherwise convertFile,
 					// and the log row's Type is set to match.
 					cresult r = cresult.skip;
-					if (listViewEdit.Items[i].SubItems[14].Text == "D")
+					if (listViewEdit.Items[i].SubItems[def.lveOldD].Text == "D")
 					{
 						g_dsLog.DataTableLog[i].Type = Resources.LogTypeFolder;
 						r = convertFolder(g_dsLog.DataTableLog[i]);

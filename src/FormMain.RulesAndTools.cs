@@ -358,8 +358,8 @@ namespace fRename
 
             foreach (ListViewItem item in listViewFile.SelectedItems)
             {
-                string fpath = oldPath + item.SubItems[0].Text;
-                string spath = newPath + item.SubItems[0].Text;
+                string fpath = oldPath + item.SubItems[def.lvfName].Text;
+                string spath = newPath + item.SubItems[def.lvfName].Text;
 
                 // The same-folder check sits inside the loop, so it fires on the first selected
                 // item and nothing is copied; comparison ignores case because Windows paths are
@@ -372,7 +372,7 @@ namespace fRename
 
                 // Subitem 9 holds "D" for folders; folders and files go through different copy
                 // calls.
-                if (item.SubItems[9].Text == "D")
+                if (item.SubItems[def.lvfD].Text == "D")
                 {
                     try
                     {
@@ -433,10 +433,10 @@ namespace fRename
 
             foreach (ListViewItem item in listViewFile.SelectedItems)
             {
-                string fpath = oldPath + item.SubItems[0].Text;
-                string spath = newPath + item.SubItems[0].Text;
+                string fpath = oldPath + item.SubItems[def.lvfName].Text;
+                string spath = newPath + item.SubItems[def.lvfName].Text;
 
-                if (item.SubItems[9].Text == "D")
+                if (item.SubItems[def.lvfD].Text == "D")
                 {
                     try
                     {
@@ -473,12 +473,12 @@ namespace fRename
             }
             foreach (ListViewItem item in listViewFile.SelectedItems)
             {
-                if (item.SubItems[9].Text == "D")
+                if (item.SubItems[def.lvfD].Text == "D")
                 {
                     try
                     {
                         // Items go to the recycle bin rather than being removed outright.
-                        FileSystem.DeleteDirectory(comboBoxOldFolder.Text + "\\" + item.SubItems[0].Text, UIOption.AllDialogs, RecycleOption.SendToRecycleBin, UICancelOption.DoNothing);
+                        FileSystem.DeleteDirectory(comboBoxOldFolder.Text + "\\" + item.SubItems[def.lvfName].Text, UIOption.AllDialogs, RecycleOption.SendToRecycleBin, UICancelOption.DoNothing);
                     }
                     catch (Exception err)
                     {
@@ -489,7 +489,7 @@ namespace fRename
                 }
                 else {
                     try {
-                        FileSystem.DeleteFile(comboBoxOldFolder.Text + "\\" + item.SubItems[0].Text, UIOption.AllDialogs, RecycleOption.SendToRecycleBin, UICancelOption.DoNothing);
+                        FileSystem.DeleteFile(comboBoxOldFolder.Text + "\\" + item.SubItems[def.lvfName].Text, UIOption.AllDialogs, RecycleOption.SendToRecycleBin, UICancelOption.DoNothing);
                     }
                     catch (Exception err)
                     {
@@ -531,7 +531,7 @@ namespace fRename
             g_labelEdit = true;
             // The old name is captured before editing starts because, after the edit, the item
             // text may already hold the new label and the source path could no longer be built.
-            g_labelText = listViewFile.Items[e.Item].SubItems[0].Text;
+            g_labelText = listViewFile.Items[e.Item].SubItems[def.lvfName].Text;
         }
 
         void listViewFile_AfterLabelEdit(object sender, LabelEditEventArgs e)
@@ -552,7 +552,7 @@ namespace fRename
                     }
                 }
 
-                if (listViewFile.Items[e.Item].SubItems[9].Text == "D")
+                if (listViewFile.Items[e.Item].SubItems[def.lvfD].Text == "D")
                 {
                     // フォルダ
                     try {
@@ -622,10 +622,10 @@ namespace fRename
         {
             foreach (ListViewItem item in listViewFile.SelectedItems)
             {
-                if (item.SubItems[9].Text == "D")
+                if (item.SubItems[def.lvfD].Text == "D")
                 {
                     // フォルダ
-                    comboBoxOldFolder.Text = comboBoxOldFolder.Text + "\\" + item.SubItems[0].Text;
+                    comboBoxOldFolder.Text = comboBoxOldFolder.Text + "\\" + item.SubItems[def.lvfName].Text;
                     // A simulated Enter key (character 13) makes the folder box load the new path
                     // as if typed.
                     KeyPressEventArgs temp = new KeyPressEventArgs((char)13);

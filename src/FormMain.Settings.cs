@@ -565,9 +565,9 @@ namespace fRename
                 m_saveMode = 2;
                 initColumnsFile();
                 initColumnsEdit();
-                m_viewerWidth = 300;
-                m_viewerHeight = 300;
-                m_setTakeTime = 0;
+                m_viewerWidth = def.viewerWidth;
+                m_viewerHeight = def.viewerHeight;
+                m_setTakeTime = def.imgNot;
                 m_flgTakeTime = false;
                 m_setAttrS = false;
                 m_setAttrH = false;
@@ -625,17 +625,17 @@ namespace fRename
                 // at EndUpdate rather than once per column.
                 main.listViewFile.BeginUpdate();
                 main.listViewEdit.BeginUpdate();
-                // 14 and 23 must stay equal to the lengths of m_columnsFile and m_columnsEdit and
+                // lvfMax and lveMax must stay equal to the lengths of m_columnsFile and m_columnsEdit and
                 // to the column counts of the two lists. A mismatch throws on either the array or
                 // the Columns collection.
-                for (int c = 0; c < 14; c++)
+                for (int c = 0; c < def.lvfMax; c++)
                 {
                     // usrPos is applied column by column. Assigning a DisplayIndex moves other
                     // columns, so a saved set of positions only comes back as stored when it is a
                     // full permutation of 0 to 13.
                     main.listViewFile.Columns[c].DisplayIndex = m_columnsFile[c].usrPos;
                 }
-                for (int c = 0; c < 23; c++)
+                for (int c = 0; c < def.lveMax; c++)
                 {
                     main.listViewEdit.Columns[c].DisplayIndex = m_columnsEdit[c].usrPos;
                 }
@@ -648,11 +648,11 @@ namespace fRename
             {
                 // This reads the current on-screen order back into usrPos. It pairs with
                 // setColumnsPos and uses the same fixed counts.
-                for (int c = 0; c < 14; c++)
+                for (int c = 0; c < def.lvfMax; c++)
                 {
                     m_columnsFile[c].usrPos = main.listViewFile.Columns[c].DisplayIndex;
                 }
-                for (int c = 0; c < 23; c++)
+                for (int c = 0; c < def.lveMax; c++)
                 {
                     m_columnsEdit[c].usrPos = main.listViewEdit.Columns[c].DisplayIndex;
                 }
@@ -663,11 +663,11 @@ namespace fRename
             {
                 main.listViewFile.BeginUpdate();
                 main.listViewEdit.BeginUpdate();
-                for (int c = 0; c < 14; c++)
+                for (int c = 0; c < def.lvfMax; c++)
                 {
                     main.listViewFile.Columns[c].Width = m_columnsFile[c].usrWidth;
                 }
-                for (int c = 0; c < 23; c++)
+                for (int c = 0; c < def.lveMax; c++)
                 {
                     main.listViewEdit.Columns[c].Width = m_columnsEdit[c].usrWidth;
                 }
@@ -679,11 +679,11 @@ namespace fRename
             {
                 // Hidden columns are stored with width 0, so their width is read back here as 0
                 // and stays hidden when setColumnsWidth applies it.
-                for (int c = 0; c < 14; c++)
+                for (int c = 0; c < def.lvfMax; c++)
                 {
                     m_columnsFile[c].usrWidth = main.listViewFile.Columns[c].Width;
                 }
-                for (int c = 0; c < 23; c++)
+                for (int c = 0; c < def.lveMax; c++)
                 {
                     m_columnsEdit[c].usrWidth = main.listViewEdit.Columns[c].Width;
                 }
@@ -761,12 +761,12 @@ namespace fRename
                 m_setForm = option.m_setForm;
                 m_saveMode = option.m_saveMode;
                 // The column entries are taken over from the file one by one. The loaded arrays
-                // must hold at least 14 and 23 entries, or this throws.
-                for (int i = 0; i < 14; i++)
+                // must hold at least lvfMax and lveMax entries, or this throws.
+                for (int i = 0; i < def.lvfMax; i++)
                 {
                     m_columnsFile[i] = option.m_columnsFile[i];
                 }
-                for (int i = 0; i < 23; i++)
+                for (int i = 0; i < def.lveMax; i++)
                 {
                     m_columnsEdit[i] = option.m_columnsEdit[i];
                 }

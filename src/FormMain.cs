@@ -468,13 +468,13 @@ namespace fRename
                     // If setTakeTime is outside 0 to 2, no taken-time subitem is added and the
                     // attribute columns shift left by one.
                     switch (g_option.setTakeTime) {
-                        case 0:
+                        case def.imgNot:
                             lvItem.SubItems.Add("");////撮影日時（写真から取得）
                             break;
-                        case 1:
+                        case def.imgJpeg:
                             lvItem.SubItems.Add(getTakeTimeJpeg(path + "\\" + fi.Name));////撮影日時（写真から取得）
                             break;
-                        case 2:
+                        case def.imgCR2:
                             lvItem.SubItems.Add(getTakeTimeCR2(path + "\\" + fi.Name));////撮影日時（写真から取得）
                             break;
                     }
@@ -564,14 +564,14 @@ namespace fRename
 				// TimeFormat or ParseExact throws.
 				if ( radioButtonCreateSetNewTime.Checked || radioButtonCreateSetOldTime.Checked ||
 				     radioButtonUpdateSetNewTime.Checked || radioButtonUpdateSetOldTime.Checked ){
-					tmpName = Path.GetFileNameWithoutExtension( listViewEdit.Items[0].SubItems[0].Text );
-					ud1[tmpName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[6].Text,Resources.TimeFormat,null );
-					ud2[tmpName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[8].Text,Resources.TimeFormat,null );
+					tmpName = Path.GetFileNameWithoutExtension( listViewEdit.Items[0].SubItems[def.lveOldName].Text );
+					ud1[tmpName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[def.lveOldCTime].Text,Resources.TimeFormat,null );
+					ud2[tmpName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[def.lveOldUTime].Text,Resources.TimeFormat,null );
 
 					foreach ( ListViewItem lvItem in listViewEdit.Items ){
-						motName = Path.GetFileNameWithoutExtension( lvItem.SubItems[0].Text );
-						tmpCreate = DateTime.ParseExact( lvItem.SubItems[6].Text,Resources.TimeFormat,null );
-						tmpUpdate = DateTime.ParseExact( lvItem.SubItems[8].Text,Resources.TimeFormat,null );
+						motName = Path.GetFileNameWithoutExtension( lvItem.SubItems[def.lveOldName].Text );
+						tmpCreate = DateTime.ParseExact( lvItem.SubItems[def.lveOldCTime].Text,Resources.TimeFormat,null );
+						tmpUpdate = DateTime.ParseExact( lvItem.SubItems[def.lveOldUTime].Text,Resources.TimeFormat,null );
 						if ( motName == tmpName ){
 							if ( radioButtonCreateSetNewTime.Checked ){
 								if ( ud1[tmpName] < tmpCreate ){ ud1[tmpName] = tmpCreate; }
@@ -622,9 +622,9 @@ namespace fRename
 				DateTime tt; 
 				// Second pass: the number starts at 0 for the first group and increases by 1 when
 				// the base name changes. For example, a.jpg, a.cr2, b.jpg get 0, 0, 1.
-				tmpName = Path.GetFileNameWithoutExtension(listViewEdit.Items[0].SubItems[0].Text);
+				tmpName = Path.GetFileNameWithoutExtension(listViewEdit.Items[0].SubItems[def.lveOldName].Text);
 				foreach ( ListViewItem lvItem in listViewEdit.Items ){
-					motName = Path.GetFileNameWithoutExtension(lvItem.SubItems[0].Text);
+					motName = Path.GetFileNameWithoutExtension(lvItem.SubItems[def.lveOldName].Text);
 					if ( radioButtonCreateSetNewTime.Checked || radioButtonCreateSetOldTime.Checked ||
 					                 radioButtonUpdateSetNewTime.Checked || radioButtonUpdateSetOldTime.Checked ){
 						tt = ud1[motName];
