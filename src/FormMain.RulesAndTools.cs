@@ -648,7 +648,7 @@ namespace fRename
         //前回フォルダ
         void toolStripButtonPreFolder_Click(object sender, EventArgs e)
         {
-            string path = getFolderList();
+            string path = getPreviousFolder();
             // An empty or vanished previous folder is ignored and the history entry is kept.
             if (path != "" && Directory.Exists(path) == true)
             {

@@ -186,13 +186,13 @@ namespace fRename
             // columns. For example, Tag "203" maps to columnsEdit[3]. A Tag outside the range of
             // the column array throws.
             foreach (ToolStripDropDownItem item in toolStripDropDownButtonColumnsFile.DropDownItems) {
-                int num = (int.Parse(item.Tag.ToString()) - 100);
-                item.Text = g_option.columnsFile[num].name;
+                int columnPos = int.Parse(item.Tag.ToString()) - 100;
+                item.Text = g_option.columnsFile[columnPos].name;
             }
             setColumnsFileView();
             foreach (ToolStripDropDownItem item in toolStripDropDownButtonColumnsEdit.DropDownItems) {
-                int num = (int.Parse(item.Tag.ToString()) - 200);
-                item.Text = g_option.columnsEdit[num].name;
+                int columnPos = int.Parse(item.Tag.ToString()) - 200;
+                item.Text = g_option.columnsEdit[columnPos].name;
             }
             setColumnsEditView();
             //-------------------------------------------------------
@@ -251,10 +251,10 @@ namespace fRename
         private void setColumnsFileView() {
             foreach (ToolStripDropDownItem item in toolStripDropDownButtonColumnsFile.DropDownItems) {
                 ToolStripMenuItem menuItem = (ToolStripMenuItem)item;
-                int num = (int.Parse(item.Tag.ToString()) - 100);
+                int columnPos = int.Parse(item.Tag.ToString()) - 100;
                 // A stored width of 0 marks a hidden column, so the menu check shows whether the
                 // column is visible.
-                if (g_option.columnsFile[num].usrWidth != 0) {
+                if (g_option.columnsFile[columnPos].usrWidth != 0) {
                     menuItem.Checked = true;
                 } else {
                     menuItem.Checked = false;
@@ -265,10 +265,10 @@ namespace fRename
         private void setColumnsEditView() {
             foreach (ToolStripDropDownItem item in toolStripDropDownButtonColumnsEdit.DropDownItems) {
                 ToolStripMenuItem menuItem = (ToolStripMenuItem)item;
-                int num = (int.Parse(item.Tag.ToString()) - 200);
-                if (g_option.columnsEdit[num].usrWidth != 0) {
+                int columnPos = int.Parse(item.Tag.ToString()) - 200;
+                if (g_option.columnsEdit[columnPos].usrWidth != 0) {
                     menuItem.Checked = true;
-                    listViewEdit.Columns[num].Width = g_option.columnsEdit[num].usrWidth;
+                    listViewEdit.Columns[columnPos].Width = g_option.columnsEdit[columnPos].usrWidth;
                 } else {
                     menuItem.Checked = false;
                 }
@@ -279,7 +279,7 @@ namespace fRename
         /// Returns the previously shown folder, which is the second-to-last entry, or an empty
         /// string when there is no earlier folder. For example, [c:\a, c:\b] gives "c:\a".
         /// </summary>
-        public string getFolderList(){
+        public string getPreviousFolder(){
 			string retText;
 			if(g_folderList.Count<=1){
 				retText = "";
@@ -314,31 +314,26 @@ namespace fRename
 				g_folderList.RemoveAt( g_folderList.Count - 1 );
 			}
 		}
-		public void printFolderList(){
-			for ( int wCount = 0; wCount < g_folderList.Count; wCount++ ){
-				g_folderList[wCount].ToString();
-			}
-		}
 
 		/// <summary>
 		/// This is a most-recent-first history capped at HCount entries. A new text goes to index
 		/// 0, and when the list is full the entry at HCount-1 is dropped first. Text that is
 		/// already listed is not moved.
 		/// </summary>
-		private void makeItemValueHistory(object sender){
-			bool findFlag = true;
-			foreach ( var verItem in ((ExComboBox)sender).Items ){
-				if ( verItem.ToString() == ((ExComboBox)sender).Text ){
-					findFlag = false;
+		private void makeItemValueHistory(ExComboBox comboBox){
+			bool notFound = true;
+			foreach ( var item in comboBox.Items ){
+				if ( item.ToString() == comboBox.Text ){
+					notFound = false;
 				}
 			}
 
-			if ( findFlag ){
-				if ( ((ExComboBox)sender).Items.Count < ((ExComboBox)sender).HCount ){
-					((ExComboBox)sender).Items.Insert( 0, ((ExComboBox)sender).Text );
+			if ( notFound ){
+				if ( comboBox.Items.Count < comboBox.HCount ){
+					comboBox.Items.Insert( 0, comboBox.Text );
 				} else {
-					((ExComboBox)sender).Items.RemoveAt( ((ExComboBox)sender).HCount-1 );
-					((ExComboBox)sender).Items.Insert( 0, ((ExComboBox)sender).Text );
+					comboBox.Items.RemoveAt( comboBox.HCount-1 );
+					comboBox.Items.Insert( 0, comboBox.Text );
 				}
 			}
 		}
@@ -346,14 +341,14 @@ namespace fRename
 		/// Same most-recent-first rule as the combo box history, with a fixed cap of 15 entries.
 		/// </summary>
 		private void makeSettingFileHistory( string filename ){
-			bool findFlag = true;
-			foreach ( var verItem in toolStripComboBoxSettingList.Items ){
-				if ( filename == verItem.ToString() ){
-					findFlag = false;
+			bool notFound = true;
+			foreach ( var item in toolStripComboBoxSettingList.Items ){
+				if ( filename == item.ToString() ){
+					notFound = false;
 				}
 			}
 
-			if ( findFlag ){
+			if ( notFound ){
 				if ( toolStripComboBoxSettingList.Items.Count < 15 ){
 					toolStripComboBoxSettingList.Items.Insert( 0, filename );
 				} else {
@@ -553,93 +548,91 @@ namespace fRename
 			listViewEdit.BeginUpdate();
 			if ( checkBoxGroupMode.Enabled && checkBoxGroupMode.Checked ){
 				int count = 0;
-				String tmpName = "";
-				String motName = "";
+				String groupName = "";
+				String rowName = "";
 				DateTime tmpCreate = DateTime.MinValue;
 				DateTime tmpUpdate = DateTime.MinValue;
-				Dictionary<String, DateTime> ud1 = new Dictionary<String, DateTime>();
-				Dictionary<String, DateTime> ud2 = new Dictionary<String, DateTime>();
+				Dictionary<String, DateTime> groupCreateTime = new Dictionary<String, DateTime>();
+				Dictionary<String, DateTime> groupUpdateTime = new Dictionary<String, DateTime>();
 				// First pass: for each base name, keep the newest or oldest creation time
 				// (SubItems[6]) and update time (SubItems[8]). Those cells must hold text in
 				// TimeFormat or ParseExact throws.
 				if ( radioButtonCreateSetNewTime.Checked || radioButtonCreateSetOldTime.Checked ||
 				     radioButtonUpdateSetNewTime.Checked || radioButtonUpdateSetOldTime.Checked ){
-					tmpName = Path.GetFileNameWithoutExtension( listViewEdit.Items[0].SubItems[def.lveOldName].Text );
-					ud1[tmpName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[def.lveOldCTime].Text,Resources.TimeFormat,null );
-					ud2[tmpName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[def.lveOldUTime].Text,Resources.TimeFormat,null );
+					groupName = Path.GetFileNameWithoutExtension( listViewEdit.Items[0].SubItems[def.lveOldName].Text );
+					groupCreateTime[groupName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[def.lveOldCTime].Text,Resources.TimeFormat,null );
+					groupUpdateTime[groupName] = DateTime.ParseExact( listViewEdit.Items[0].SubItems[def.lveOldUTime].Text,Resources.TimeFormat,null );
 
 					foreach ( ListViewItem lvItem in listViewEdit.Items ){
-						motName = Path.GetFileNameWithoutExtension( lvItem.SubItems[def.lveOldName].Text );
+						rowName = Path.GetFileNameWithoutExtension( lvItem.SubItems[def.lveOldName].Text );
 						tmpCreate = DateTime.ParseExact( lvItem.SubItems[def.lveOldCTime].Text,Resources.TimeFormat,null );
 						tmpUpdate = DateTime.ParseExact( lvItem.SubItems[def.lveOldUTime].Text,Resources.TimeFormat,null );
-						if ( motName == tmpName ){
+						if ( rowName == groupName ){
 							if ( radioButtonCreateSetNewTime.Checked ){
-								if ( ud1[tmpName] < tmpCreate ){ ud1[tmpName] = tmpCreate; }
+								if ( groupCreateTime[groupName] < tmpCreate ){ groupCreateTime[groupName] = tmpCreate; }
 							}
 							if ( radioButtonCreateSetOldTime.Checked ){
-								if ( ud1[tmpName] > tmpCreate ){ ud1[tmpName] = tmpCreate; }
+								if ( groupCreateTime[groupName] > tmpCreate ){ groupCreateTime[groupName] = tmpCreate; }
 							}
 							if ( radioButtonUpdateSetNewTime.Checked ){
-								if ( ud2[tmpName] < tmpUpdate ){ ud2[tmpName] = tmpUpdate; }
+								if ( groupUpdateTime[groupName] < tmpUpdate ){ groupUpdateTime[groupName] = tmpUpdate; }
 							}
 							if ( radioButtonUpdateSetOldTime.Checked ){
-								if ( ud2[tmpName] > tmpUpdate ){ ud2[tmpName] = tmpUpdate; }
+								if ( groupUpdateTime[groupName] > tmpUpdate ){ groupUpdateTime[groupName] = tmpUpdate; }
 							}
 						} else {
-							tmpName = motName;
+							groupName = rowName;
 							// A base name that shows up again after other names is merged into its
 							// existing entry instead of overwriting it.
-							if ( !ud1.ContainsKey(tmpName) ){
-								ud1[tmpName] = tmpCreate;
+							if ( !groupCreateTime.ContainsKey(groupName) ){
+								groupCreateTime[groupName] = tmpCreate;
 							} else {
 								if ( radioButtonCreateSetNewTime.Checked ){
-									if ( ud1[tmpName] < tmpCreate ){ ud1[tmpName] = tmpCreate; }
+									if ( groupCreateTime[groupName] < tmpCreate ){ groupCreateTime[groupName] = tmpCreate; }
 								}
 								if ( radioButtonCreateSetOldTime.Checked ){
-									if ( ud1[tmpName] > tmpCreate ){ ud1[tmpName] = tmpCreate; }
+									if ( groupCreateTime[groupName] > tmpCreate ){ groupCreateTime[groupName] = tmpCreate; }
 								}
 							}
-							if ( !ud2.ContainsKey(tmpName) ){
-								ud2[tmpName] = tmpUpdate;
+							if ( !groupUpdateTime.ContainsKey(groupName) ){
+								groupUpdateTime[groupName] = tmpUpdate;
 							} else {
 								if ( radioButtonUpdateSetNewTime.Checked ){
-									if ( ud2[tmpName] < tmpUpdate ){ ud2[tmpName] = tmpUpdate; }
+									if ( groupUpdateTime[groupName] < tmpUpdate ){ groupUpdateTime[groupName] = tmpUpdate; }
 								}
 								if ( radioButtonUpdateSetOldTime.Checked ){
-									if ( ud2[tmpName] > tmpUpdate ){ ud2[tmpName] = tmpUpdate; }
+									if ( groupUpdateTime[groupName] > tmpUpdate ){ groupUpdateTime[groupName] = tmpUpdate; }
 								}
 							}
 						}
 					}
 				}
 
-				tmpName = "";
-				motName = "";
+				groupName = "";
+				rowName = "";
 				count = 0;
 				String setCreate = null;
 				String setUpdate = null;
 				Color colorMode = listViewEdit.ForeColor;
-				DateTime tt; 
 				// Second pass: the number starts at 0 for the first group and increases by 1 when
 				// the base name changes. For example, a.jpg, a.cr2, b.jpg get 0, 0, 1.
-				tmpName = Path.GetFileNameWithoutExtension(listViewEdit.Items[0].SubItems[def.lveOldName].Text);
+				groupName = Path.GetFileNameWithoutExtension(listViewEdit.Items[0].SubItems[def.lveOldName].Text);
 				foreach ( ListViewItem lvItem in listViewEdit.Items ){
-					motName = Path.GetFileNameWithoutExtension(lvItem.SubItems[def.lveOldName].Text);
+					rowName = Path.GetFileNameWithoutExtension(lvItem.SubItems[def.lveOldName].Text);
 					if ( radioButtonCreateSetNewTime.Checked || radioButtonCreateSetOldTime.Checked ||
 					                 radioButtonUpdateSetNewTime.Checked || radioButtonUpdateSetOldTime.Checked ){
-						tt = ud1[motName];
-						setCreate = tt.ToString( Resources.TimeFormat );
-						setUpdate = ud2[motName].ToString( Resources.TimeFormat );
+						setCreate = groupCreateTime[rowName].ToString( Resources.TimeFormat );
+						setUpdate = groupUpdateTime[rowName].ToString( Resources.TimeFormat );
 					}
 
-					if ( tmpName == motName ){
+					if ( groupName == rowName ){
 						// Rows named FileNameDummy are never grouped: each one gets its own
 						// number.
-						if ( tmpName == Resources.FileNameDummy ){
+						if ( groupName == Resources.FileNameDummy ){
 							count += 1;
 						}
 					} else {
-						tmpName = motName;
+						groupName = rowName;
 						count += 1;
 						// The color alternates between red and the default color at each group
 						// change, so neighboring groups look different.
