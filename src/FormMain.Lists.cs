@@ -153,12 +153,12 @@ public partial class FormMain : Form
 	{
 		if (e.Data.GetDataPresent(DataFormats.FileDrop))
 		{
-			string[] path = (string[])e.Data.GetData(DataFormats.FileDrop);
+			string[] paths = (string[])e.Data.GetData(DataFormats.FileDrop);
 			// Only the first dropped path is looked at, and nothing happens unless it is a folder.
-			FileAttributes attr = File.GetAttributes(path[0]);  //item[0]の項目のフォルダを開く
+			FileAttributes attr = File.GetAttributes(paths[0]);  //item[0]の項目のフォルダを開く
 			if ((attr & FileAttributes.Directory) == FileAttributes.Directory)
 			{
-				comboBoxOldFolder.Text = path[0];
+				comboBoxOldFolder.Text = paths[0];
 				makeItemValueHistory(comboBoxOldFolder);	//comboBoxOldFolder形式で履歴保存
 				if (checkBoxFixNewFolder.Checked == false)
 				{
@@ -333,47 +333,47 @@ public partial class FormMain : Form
 
 		foreach (ListViewItem item in listViewFile.SelectedItems)
 		{
-			ListViewItem g = new ListViewItem(item.Text);	//0=old_name
+			ListViewItem editItem = new ListViewItem(item.Text);	//0=old_name
 			// In the file list the type flag is column 9 ("D" = folder). In the edit list it moves
 			// to column 14, because of the new-name, date and time slots added here.
 			if (item.SubItems[def.lvfD].Text == "D")
 			{
-				g.ImageIndex = 2;//アイコンをフォルダ
+				editItem.ImageIndex = 2;//アイコンをフォルダ
 			}
 			else
 			{
-				g.ImageIndex = 3;//アイコンをファイル
+				editItem.ImageIndex = 3;//アイコンをファイル
 			}
 			// SubItems are reused rather than copied. The edit row holds the old name, path, size
 			// and kind, the new name and path, old/new pairs for the three times, the seven old
 			// attribute flags and four blank new-attribute columns.
-			g.SubItems.Add(item.SubItems[def.lvfPath]);
-			g.SubItems.Add(item.SubItems[def.lvfSize]);
-			g.SubItems.Add(item.SubItems[def.lvfKind]);
-			g.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfPath]);
+			editItem.SubItems.Add(item.SubItems[def.lvfSize]);
+			editItem.SubItems.Add(item.SubItems[def.lvfKind]);
+			editItem.SubItems.Add("");
 			
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfCTime]);
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfUTime]);
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfTTime]);
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfA]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfCTime]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfUTime]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfTTime]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfA]);
 
-			g.SubItems.Add(item.SubItems[def.lvfC]);
-			g.SubItems.Add(item.SubItems[def.lvfD]);  //★fileconvert速度の為
-			g.SubItems.Add(item.SubItems[def.lvfH]);
-			g.SubItems.Add(item.SubItems[def.lvfN]);  //★fileconvert速度の為
-			g.SubItems.Add(item.SubItems[def.lvfR]);
-			g.SubItems.Add(item.SubItems[def.lvfS]);  //★fileconvert速度の為
+			editItem.SubItems.Add(item.SubItems[def.lvfC]);
+			editItem.SubItems.Add(item.SubItems[def.lvfD]);  //★fileconvert速度の為
+			editItem.SubItems.Add(item.SubItems[def.lvfH]);
+			editItem.SubItems.Add(item.SubItems[def.lvfN]);  //★fileconvert速度の為
+			editItem.SubItems.Add(item.SubItems[def.lvfR]);
+			editItem.SubItems.Add(item.SubItems[def.lvfS]);  //★fileconvert速度の為
 
-			g.SubItems.Add("");//function
-			g.SubItems.Add("");//★直接実行
-			g.SubItems.Add("");//memo
-			g.SubItems.Add("");//memo
+			editItem.SubItems.Add("");//function
+			editItem.SubItems.Add("");//★直接実行
+			editItem.SubItems.Add("");//memo
+			editItem.SubItems.Add("");//memo
 
-			this.listViewEdit.Items.Add(g);
+			this.listViewEdit.Items.Add(editItem);
 			//取り込んだ項目は消す
 			item.Selected = false;	//計算を軽くする為の操作
 			// The row is deselected before removal so that removing it costs less.
@@ -402,41 +402,41 @@ public partial class FormMain : Form
 
 		foreach (ListViewItem item in new ArrayList(listViewFile.Items))
 		{
-			ListViewItem g = new ListViewItem(item.Text);	//0=old_name
+			ListViewItem editItem = new ListViewItem(item.Text);	//0=old_name
 			if (item.SubItems[def.lvfD].Text == "D")
 			{
-				g.ImageIndex = 2;//アイコンをフォルダ
+				editItem.ImageIndex = 2;//アイコンをフォルダ
 			}
 			else
 			{
-				g.ImageIndex = 3;//アイコンをファイル
+				editItem.ImageIndex = 3;//アイコンをファイル
 			}
-			g.SubItems.Add(item.SubItems[def.lvfPath]);
-			g.SubItems.Add(item.SubItems[def.lvfSize]);
-			g.SubItems.Add(item.SubItems[def.lvfKind]);
-			g.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfPath]);
+			editItem.SubItems.Add(item.SubItems[def.lvfSize]);
+			editItem.SubItems.Add(item.SubItems[def.lvfKind]);
+			editItem.SubItems.Add("");
 
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfCTime]);
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfUTime]);
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfTTime]);
-			g.SubItems.Add("");
-			g.SubItems.Add(item.SubItems[def.lvfA]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfCTime]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfUTime]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfTTime]);
+			editItem.SubItems.Add("");
+			editItem.SubItems.Add(item.SubItems[def.lvfA]);
 
-			g.SubItems.Add(item.SubItems[def.lvfC]);
-			g.SubItems.Add(item.SubItems[def.lvfD]);  //fileconvert速度の為
-			g.SubItems.Add(item.SubItems[def.lvfH]);
-			g.SubItems.Add(item.SubItems[def.lvfN]);  //fileconvert速度の為
-			g.SubItems.Add(item.SubItems[def.lvfR]);
-			g.SubItems.Add(item.SubItems[def.lvfS]);  //fileconvert速度の為
-			g.SubItems.Add("");//function
-			g.SubItems.Add("");//★直接実行
-			g.SubItems.Add("");//memo
-			g.SubItems.Add("");//memo
+			editItem.SubItems.Add(item.SubItems[def.lvfC]);
+			editItem.SubItems.Add(item.SubItems[def.lvfD]);  //fileconvert速度の為
+			editItem.SubItems.Add(item.SubItems[def.lvfH]);
+			editItem.SubItems.Add(item.SubItems[def.lvfN]);  //fileconvert速度の為
+			editItem.SubItems.Add(item.SubItems[def.lvfR]);
+			editItem.SubItems.Add(item.SubItems[def.lvfS]);  //fileconvert速度の為
+			editItem.SubItems.Add("");//function
+			editItem.SubItems.Add("");//★直接実行
+			editItem.SubItems.Add("");//memo
+			editItem.SubItems.Add("");//memo
 
-			this.listViewEdit.Items.Add(g);
+			this.listViewEdit.Items.Add(editItem);
 			//取り込んだ項目は消す
 			item.Remove();
 		}
@@ -472,32 +472,32 @@ public partial class FormMain : Form
 			}
 			else
 			{
-				ListViewItem g = new ListViewItem(item.Text);
+				ListViewItem fileItem = new ListViewItem(item.Text);
 				if (item.SubItems[def.lveOldD].Text == "D")
 				{
-					g.ImageIndex = 2;//アイコンをフォルダ
+					fileItem.ImageIndex = 2;//アイコンをフォルダ
 				}
 				else
 				{
-					g.ImageIndex = 3;//アイコンをファイル
+					fileItem.ImageIndex = 3;//アイコンをファイル
 				}
-				g.SubItems.Add(item.SubItems[def.lveOldPath]);
-				g.SubItems.Add(item.SubItems[def.lveOldSize]);
-				g.SubItems.Add(item.SubItems[def.lveOldKind]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldPath]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldSize]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldKind]);
 				// Only the old-value columns of the edit row are taken back, so the rebuilt row
 				// has the file list layout again. Columns 4, 5, 7, 9, 11 and the tail columns are
 				// dropped.
-				g.SubItems.Add(item.SubItems[def.lveOldCTime]);
-				g.SubItems.Add(item.SubItems[def.lveOldUTime]);
-				g.SubItems.Add(item.SubItems[def.lveOldTTime]);
-				g.SubItems.Add(item.SubItems[def.lveOldA]);
-				g.SubItems.Add(item.SubItems[def.lveOldC]);
-				g.SubItems.Add(item.SubItems[def.lveOldD]);
-				g.SubItems.Add(item.SubItems[def.lveOldH]);
-				g.SubItems.Add(item.SubItems[def.lveOldN]);
-				g.SubItems.Add(item.SubItems[def.lveOldR]);
-				g.SubItems.Add(item.SubItems[def.lveOldS]);
-				this.listViewFile.Items.Add(g);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldCTime]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldUTime]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldTTime]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldA]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldC]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldD]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldH]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldN]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldR]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldS]);
+				this.listViewFile.Items.Add(fileItem);
 				//取り込んだ項目は消す
 				item.Selected = false;	//計算を軽くする為の操作
 				item.Remove();
@@ -532,29 +532,29 @@ public partial class FormMain : Form
 			}
 			else
 			{
-				ListViewItem g = new ListViewItem(item.Text);
+				ListViewItem fileItem = new ListViewItem(item.Text);
 				if (item.SubItems[def.lveOldD].Text == "D")
 				{
-					g.ImageIndex = 2;//アイコンをフォルダ
+					fileItem.ImageIndex = 2;//アイコンをフォルダ
 				}
 				else
 				{
-					g.ImageIndex = 3;//アイコンをファイル
+					fileItem.ImageIndex = 3;//アイコンをファイル
 				}
-				g.SubItems.Add(item.SubItems[def.lveOldPath]);
-				g.SubItems.Add(item.SubItems[def.lveOldSize]);
-				g.SubItems.Add(item.SubItems[def.lveOldKind]);
-				g.SubItems.Add(item.SubItems[def.lveOldCTime]);
-				g.SubItems.Add(item.SubItems[def.lveOldUTime]);
-				g.SubItems.Add(item.SubItems[def.lveOldTTime]);
-				g.SubItems.Add(item.SubItems[def.lveOldA]);
-				g.SubItems.Add(item.SubItems[def.lveOldC]);
-				g.SubItems.Add(item.SubItems[def.lveOldD]);
-				g.SubItems.Add(item.SubItems[def.lveOldH]);
-				g.SubItems.Add(item.SubItems[def.lveOldN]);
-				g.SubItems.Add(item.SubItems[def.lveOldR]);
-				g.SubItems.Add(item.SubItems[def.lveOldS]);
-				this.listViewFile.Items.Add(g);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldPath]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldSize]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldKind]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldCTime]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldUTime]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldTTime]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldA]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldC]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldD]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldH]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldN]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldR]);
+				fileItem.SubItems.Add(item.SubItems[def.lveOldS]);
+				this.listViewFile.Items.Add(fileItem);
 				//取り込んだ項目は消す
 				item.Remove();
 			}
@@ -666,36 +666,36 @@ public partial class FormMain : Form
 	{
 		this.listViewEdit.BeginUpdate();
 
-		ListViewItem g = new ListViewItem(Resources.FileNameDummy);
-		g.Font = listViewEdit.Font;
-		g.ImageIndex = 4;
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
+		ListViewItem blankItem = new ListViewItem(Resources.FileNameDummy);
+		blankItem.Font = listViewEdit.Font;
+		blankItem.ImageIndex = 4;
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
 		// A blank row's dates are DateTime.MinValue written in the resource time format.
-		g.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));
-		g.SubItems.Add("");
-		g.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));		//デフォルト
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
-		g.SubItems.Add("");
+		blankItem.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add(DateTime.MinValue.ToString(Resources.TimeFormat));		//デフォルト
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
+		blankItem.SubItems.Add("");
 		foreach (ListViewItem item in listViewEdit.SelectedItems)
 		{
 			// Mono does not update Index between BeginUpdate and EndUpdate, so IndexOf finds the row.
-			listViewEdit.Items.Insert(listViewEdit.Items.IndexOf(item), (ListViewItem)g.Clone());
+			listViewEdit.Items.Insert(listViewEdit.Items.IndexOf(item), (ListViewItem)blankItem.Clone());
 			// In group mode with group select, one blank row is inserted above the first selected
 			// row only.
 			if (checkBoxGroupMode.Checked == true && checkBoxGroupSelect.Checked == true)
@@ -774,12 +774,12 @@ public partial class FormMain : Form
 
 	private void ToolStripMenuItemColumnsFile_CheckedChanged(object sender, EventArgs e)
 	{
-		ToolStripMenuItem st = (ToolStripMenuItem)sender;
+		ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
 		// The menu Tag holds 100 plus the column index. For example, Tag "103" selects
 		// columnsFile[3]. A column being shown again gets its default width when its saved width
 		// is 0.
-		int columnPos = int.Parse(st.Tag.ToString()) - 100;
-		if (st.Checked)
+		int columnPos = int.Parse(menuItem.Tag.ToString()) - 100;
+		if (menuItem.Checked)
 		{
 			if (g_option.columnsFile[columnPos].usrWidth == 0)
 			{
@@ -796,10 +796,10 @@ public partial class FormMain : Form
 
 	private void ToolStripMenuItemColumnsEdit_CheckedChanged(object sender, EventArgs e)
 	{
-		ToolStripMenuItem st = (ToolStripMenuItem)sender;
+		ToolStripMenuItem menuItem = (ToolStripMenuItem)sender;
 		// The edit list tags are offset by 200. For example, "205" selects columnsEdit[5].
-		int columnPos = int.Parse(st.Tag.ToString()) - 200;
-		if (st.Checked)
+		int columnPos = int.Parse(menuItem.Tag.ToString()) - 200;
+		if (menuItem.Checked)
 		{
 			if (g_option.columnsEdit[columnPos].usrWidth == 0)
 			{
@@ -855,22 +855,22 @@ public partial class FormMain : Form
 
 			//個別変換モード確認
 			int mode = editCode(listViewEdit.Items[0].SubItems[def.lveOldName].Text, listViewEdit.Items[0].SubItems[def.lveNewName].Text);
-			string h;
+			string modeText;
 			switch (mode)
 			{
 				case 0:
-					h = Resources.LogMode0; break;
+					modeText = Resources.LogMode0; break;
 				case 1:
-					h = Resources.LogMode1; break;
+					modeText = Resources.LogMode1; break;
 				case 2:
-					h = Resources.LogMode2; break;
+					modeText = Resources.LogMode2; break;
 				default:
 					MessageBox.Show(Resources.Code28, Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 					return;
 			}
 
 			//読み込み
-			counter c = new counter();
+			counter count = new counter();
 
 			for (int i = 0; i < listViewEdit.Items.Count; i++)
 			{
@@ -883,13 +883,13 @@ public partial class FormMain : Form
 						Resources.LogTypeFile,
 						Resources.LogResultSkip,
 						mode,
-						h,
+						modeText,
 						false, false, false,
 						false, false, false, false,
 						Resources.FileNameDummy,
 						"", "", "", "", "", "", "", "", "",
 						"", "", "", "");
-					c.skip++;
+					count.skip++;
 				}
 				else
 				{
@@ -898,7 +898,7 @@ public partial class FormMain : Form
 						Resources.LogTypeFile,
 						Resources.LogResultSkip,
 						mode,
-						h,
+						modeText,
 						false, false, false,
 						false, false, false, false,
 						comboBoxOldFolder.Text + "\\" + listViewEdit.Items[i].SubItems[def.lveOldName].Text,
@@ -917,36 +917,36 @@ public partial class FormMain : Form
 						listViewEdit.Items[i].SubItems[def.lveNewR].Text);
 					// If the row is a folder it goes through convertFolder, otherwise convertFile,
 					// and the log row's Type is set to match.
-					cresult r = cresult.skip;
+					cresult result = cresult.skip;
 					if (listViewEdit.Items[i].SubItems[def.lveOldD].Text == "D")
 					{
 						g_dsLog.DataTableLog[i].Type = Resources.LogTypeFolder;
-						r = convertFolder(g_dsLog.DataTableLog[i]);
+						result = convertFolder(g_dsLog.DataTableLog[i]);
 					}
 					else
 					{
 						g_dsLog.DataTableLog[i].Type = Resources.LogTypeFile;
-						r = convertFile(g_dsLog.DataTableLog[i]);
+						result = convertFile(g_dsLog.DataTableLog[i]);
 					}
-					switch(r)
+					switch(result)
 					{
 						case cresult.success:
 							g_dsLog.DataTableLog[i].Result = Resources.LogResultSuccess;
-							c.success++;
+							count.success++;
 							break;
 						case cresult.@partial:
 							g_dsLog.DataTableLog[i].Result = Resources.LogResultPartial;
-							c.@partial++;
+							count.@partial++;
 							break;
 						case cresult.failure:
 							g_dsLog.DataTableLog[i].Result = Resources.LogResultFailure;
-							c.failure++;
+							count.failure++;
 							break;
 						// Any result outside the three known values is counted as a failure and
 						// also reported.
 						default:
 							g_dsLog.DataTableLog[i].Result = Resources.LogResultFailure;
-							c.failure++;
+							count.failure++;
 							MessageBox.Show(Resources.Code30, Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 							break;
 					}
@@ -960,11 +960,11 @@ public partial class FormMain : Form
 			toolStripStatusLabelTmpItemCount.Text = string.Format("{0:#,0}", listViewEdit.Items.Count);
 
 			string checkLogFolder = g_option.checkLogFolderPath(true);
-			DlgLogList dlg = new DlgLogList(g_dsLog, c, checkLogFolder, g_finishTime);
-			DialogResult uselog = dlg.ShowDialog();
+			DlgLogList dlg = new DlgLogList(g_dsLog, count, checkLogFolder, g_finishTime);
+			DialogResult logAnswer = dlg.ShowDialog();
 			dlg.Dispose();
 			// Answering Yes in the log dialog undoes the run that just finished.
-			if (uselog == DialogResult.Yes)
+			if (logAnswer == DialogResult.Yes)
 			{
 				//アンドゥ
 				undoFile();
