@@ -489,7 +489,6 @@ namespace fRename
                 }
                 else if (drLog.Result == Resources.LogResultSkip)
                 {
-                    drLog.Result = Resources.LogResultSkip;
                     cnt.failure++;
                     toolStripStatusProgressBar.Value++;
                     continue;
@@ -571,12 +570,12 @@ namespace fRename
             string pathlogfolder = g_option.checkLogFolderPath(true);
 
             //更新ログリスト
-            DlgLogList dlgll = new DlgLogList(g_dsLog, cnt, pathlogfolder, g_finishTime);
-            DialogResult drl = dlgll.ShowDialog();
-            dlgll.Dispose();
+            DlgLogList dlgLog = new DlgLogList(g_dsLog, cnt, pathlogfolder, g_finishTime);
+            DialogResult result = dlgLog.ShowDialog();
+            dlgLog.Dispose();
             // Yes in the log dialog undoes again. Because the pairs are swapped once more, this
             // redoes the batch, and each Yes recurses one level deeper.
-            if (drl == DialogResult.Yes)
+            if (result == DialogResult.Yes)
             {
                 //再開
                 undoFile();
@@ -674,15 +673,15 @@ namespace fRename
             // Slots from `digit` up to 7 stay null and add nothing when joined, so the width
             // equals `digit` unless the number needs more letters.
             for (int i = 0; i < digit; i++) work[i] = "A";
-            int i2 = 0;
-            int num2 = number;
-            while (num2 > 25)
+            int pos = 0;
+            int rest = number;
+            while (rest > 25)
             {
-                work[i2] = ((char)(num2 % 26 + 65)).ToString();
-                num2 /= 26;
-                i2++;
+                work[pos] = ((char)(rest % 26 + 65)).ToString();
+                rest /= 26;
+                pos++;
             }
-            work[i2] = ((char)(num2 + 65)).ToString();
+            work[pos] = ((char)(rest + 65)).ToString();
             // work[0] holds the lowest digit, so the slots are joined from index 7 down to 0.
             num = work[7] + work[6] + work[5] + work[4] + work[3] + work[2] + work[1] + work[0];
             // mode 2 selects lower case. Any other mode keeps upper case.
@@ -704,8 +703,7 @@ namespace fRename
             {
                 num = num / 1000 + 1;
             }
-            string snum = string.Format("{0:#,0}", num);
-            return snum;
+            return string.Format("{0:#,0}", num);
         }
 
 
@@ -863,9 +861,9 @@ namespace fRename
             {
                 PropertyItem propItem = bitmap.PropertyItems[index];
                 // Trailing NULs are trimmed so the terminator does not show in the message box.
-                string tstr = Encoding.ASCII.GetString(propItem.Value).Trim('\0');
-                Console.WriteLine("[0x0132:作成日時]{0:s}", tstr);
-                msg += "[0x0132:作成日時]" + tstr + "\r\n";
+                string dateTime = Encoding.ASCII.GetString(propItem.Value).Trim('\0');
+                Console.WriteLine("[0x0132:作成日時]{0:s}", dateTime);
+                msg += "[0x0132:作成日時]" + dateTime + "\r\n";
             }
             else
             {
@@ -878,9 +876,9 @@ namespace fRename
             if (index != -1)
             {
                 PropertyItem propItem = bitmap.PropertyItems[index];
-                string sstr = Encoding.ASCII.GetString(propItem.Value).Trim('\0');
-                Console.WriteLine("[0x013B:作者氏名]{0:s}", sstr);
-                msg += "[0x013B:作者氏名]" + sstr + "\r\n";
+                string artist = Encoding.ASCII.GetString(propItem.Value).Trim('\0');
+                Console.WriteLine("[0x013B:作者氏名]{0:s}", artist);
+                msg += "[0x013B:作者氏名]" + artist + "\r\n";
             }
             else
             {
@@ -893,9 +891,9 @@ namespace fRename
             if (index != -1)
             {
                 PropertyItem propItem = bitmap.PropertyItems[index];
-                string astr = Encoding.ASCII.GetString(propItem.Value).Trim('\0');
-                Console.WriteLine("[0x9003:撮影日時]{0:s}", astr);
-                msg += "[0x9003:撮影日時]" + astr + "\r\n";
+                string dateTimeOriginal = Encoding.ASCII.GetString(propItem.Value).Trim('\0');
+                Console.WriteLine("[0x9003:撮影日時]{0:s}", dateTimeOriginal);
+                msg += "[0x9003:撮影日時]" + dateTimeOriginal + "\r\n";
             }
             else
             {
