@@ -37,20 +37,20 @@ namespace fRename
                     mode = rbModes.TabIndex;
                 }
             }
-            int an = 0;
-            foreach (RadioButton rbanmerals in groupBoxAlphabetNumber.Controls)
+            int alphabetNumber = 0;
+            foreach (RadioButton rb in groupBoxAlphabetNumber.Controls)
             {
-                if (rbanmerals.Checked == true)
+                if (rb.Checked == true)
                 {
-                    an = rbanmerals.TabIndex;
+                    alphabetNumber = rb.TabIndex;
                 }
             }
-            int as2 = 0;
-            foreach (RadioButton rbasuberals in groupBoxAlphabetSubNumber.Controls)
+            int alphabetSubNumber = 0;
+            foreach (RadioButton rb in groupBoxAlphabetSubNumber.Controls)
             {
-                if (rbasuberals.Checked == true)
+                if (rb.Checked == true)
                 {
-                    as2 = rbasuberals.TabIndex;
+                    alphabetSubNumber = rb.TabIndex;
                 }
             }
 
@@ -58,47 +58,47 @@ namespace fRename
             {
                 if (this.checkBoxUseSubNumber.Checked == true)
                 {
-                    if (an == 0)
+                    if (alphabetNumber == 0)
                     {
                         // With sub-numbering the main number moves up once every Max items, by
                         // integer division. For example, with start 1, step 1 and max 3, cnt 0 to
                         // 2 gives 1 and cnt 3 to 5 gives 2. A max of zero makes this division
                         // throw.
-                        int number2 = (int)numericUpDownStartNumber.Value + (int)numericUpDownIncNumber.Value * (cnt / (int)numericUpDownMaxSubNumber.Value);
-                        number = editNumber(number2, (int)numericUpDownDigitNumber.Value);
+                        int numberValue = (int)numericUpDownStartNumber.Value + (int)numericUpDownIncNumber.Value * (cnt / (int)numericUpDownMaxSubNumber.Value);
+                        number = editNumber(numberValue, (int)numericUpDownDigitNumber.Value);
                     }
                     else
                     {
                         int alp = (int)numericUpDownStartNumber.Value + (int)numericUpDownIncNumber.Value * (cnt / (int)numericUpDownMaxSubNumber.Value);
-                        number = editAlphabet(alp, (int)numericUpDownDigitNumber.Value, an);
+                        number = editAlphabet(alp, (int)numericUpDownDigitNumber.Value, alphabetNumber);
                     }
-                    if (as2 == 0)
+                    if (alphabetSubNumber == 0)
                     {
                         // The sub-number cycles through Max values as cnt % Max. With start 1,
                         // step 1 and max 3, cnt 4 gives 1 + 1 * 1 = 2.
-                        int subnumber = (int)numericUpDownStartSubNumber.Value + (int)numericUpDownIncSubNumber.Value * (cnt % (int)numericUpDownMaxSubNumber.Value);
-                        subNumber = editNumber(subnumber, (int)numericUpDownDigitSubNumber.Value);
+                        int subNumberValue = (int)numericUpDownStartSubNumber.Value + (int)numericUpDownIncSubNumber.Value * (cnt % (int)numericUpDownMaxSubNumber.Value);
+                        subNumber = editNumber(subNumberValue, (int)numericUpDownDigitSubNumber.Value);
                     }
                     else
                     {
                         int alp = (int)numericUpDownStartSubNumber.Value + (int)numericUpDownIncSubNumber.Value * (cnt % (int)numericUpDownMaxSubNumber.Value);
-                        subNumber = editAlphabet(alp, (int)numericUpDownDigitSubNumber.Value, as2);
+                        subNumber = editAlphabet(alp, (int)numericUpDownDigitSubNumber.Value, alphabetSubNumber);
                     }
                     mark = comboBoxMark.Text;
                 }
                 else
                 {
-                    if (an == 0)
+                    if (alphabetNumber == 0)
                     {
                         // Without sub-numbering every item gets its own number: start + step *
                         // cnt. For example, start 10 and step 5 give 10, 15, 20.
-                        int number2 = (int)numericUpDownStartNumber.Value + (int)numericUpDownIncNumber.Value * cnt;
-                        number = editNumber(number2, (int)numericUpDownDigitNumber.Value);
+                        int numberValue = (int)numericUpDownStartNumber.Value + (int)numericUpDownIncNumber.Value * cnt;
+                        number = editNumber(numberValue, (int)numericUpDownDigitNumber.Value);
                     }
                     else
                     {
                         int alp = (int)numericUpDownStartNumber.Value + (int)numericUpDownIncNumber.Value * cnt;
-                        number = editAlphabet(alp, (int)numericUpDownDigitNumber.Value, an);
+                        number = editAlphabet(alp, (int)numericUpDownDigitNumber.Value, alphabetNumber);
                     }
                 }
             }
@@ -220,20 +220,20 @@ namespace fRename
             // Columns 6, 8 and 10 hold the current creation, modification and shooting times.
             // Columns 12, 14, 15 and 17 hold the attribute marks. The proposed values are written
             // to 7, 9, 11 and 19 to 22 at the end.
-            String oldCreateTime = item.SubItems[def.lveOldCTime].Text;
-            String oldUpdateTime = item.SubItems[def.lveOldUTime].Text;
-            String oldTakeTime = item.SubItems[def.lveOldTTime].Text;
-            String oldArchive = item.SubItems[def.lveOldA].Text;
-            String oldNotIndexed = item.SubItems[def.lveOldD].Text;
-            String oldHidden = item.SubItems[def.lveOldH].Text;
-            String oldReadOnly = item.SubItems[def.lveOldR].Text;
+            String newCreateTime = item.SubItems[def.lveOldCTime].Text;
+            String newUpdateTime = item.SubItems[def.lveOldUTime].Text;
+            String newTakeTime = item.SubItems[def.lveOldTTime].Text;
+            String newArchive = item.SubItems[def.lveOldA].Text;
+            String newDirectory = item.SubItems[def.lveOldD].Text;
+            String newHidden = item.SubItems[def.lveOldH].Text;
+            String newReadOnly = item.SubItems[def.lveOldR].Text;
             // Dates and attributes change only in mode 6. In the other modes the current values
             // pass through unchanged, so only the name can differ.
             if (mode == 6)
             {
                 if (radioButtonCreateCalendar.Checked == true)
                 {
-                    oldCreateTime = dateTimePickerCreate.Value.ToString(fRename.Properties.Resources.TimeFormat);
+                    newCreateTime = dateTimePickerCreate.Value.ToString(fRename.Properties.Resources.TimeFormat);
                 }
                 if (radioButtonCreateShiftTime.Checked == true)
                 {
@@ -242,11 +242,11 @@ namespace fRename
                     // hours, minutes and seconds added to the current value.
                     DateTime oldCt = System.DateTime.ParseExact(item.SubItems[def.lveOldCTime].Text, fRename.Properties.Resources.TimeFormat, null);
                     DateTime dt = oldCt + ts;
-                    oldCreateTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
+                    newCreateTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
                 }
                 if (radioButtonCreateFromUpdate.Checked == true)
                 {
-                    oldCreateTime = item.SubItems[def.lveOldUTime].Text;
+                    newCreateTime = item.SubItems[def.lveOldUTime].Text;
                 }
                 if (radioButtonCreateFromTake.Checked == true)
                 {
@@ -254,54 +254,54 @@ namespace fRename
                     // it blank.
                     if (item.SubItems[def.lveOldTTime].Text != "")
                     {
-                        oldCreateTime = item.SubItems[def.lveOldTTime].Text;
+                        newCreateTime = item.SubItems[def.lveOldTTime].Text;
                     }
                 }
                 if (radioButtonCreateSetNewTime.Checked == true)
                 {
-                    oldCreateTime = groupCTime;
+                    newCreateTime = groupCTime;
                 }
                 if (radioButtonCreateSetOldTime.Checked == true)
                 {
-                    oldCreateTime = groupCTime;
+                    newCreateTime = groupCTime;
                 }
                 if (radioButtonUpdateCalendar.Checked == true)
                 {
-                    oldUpdateTime = dateTimePickerUpdate.Value.ToString(fRename.Properties.Resources.TimeFormat);
+                    newUpdateTime = dateTimePickerUpdate.Value.ToString(fRename.Properties.Resources.TimeFormat);
                 }
                 if (radioButtonUpdateShiftTime.Checked == true)
                 {
                     TimeSpan ts = new TimeSpan((Int32)numericUpDownUpdateShiftTime.Value, (Int32)numericUpDownUpdateShiftMinutes.Value, (Int32)numericUpDownUpdateShiftSecond.Value);
                     DateTime oldUt = System.DateTime.ParseExact(item.SubItems[def.lveOldUTime].Text, fRename.Properties.Resources.TimeFormat, null);
                     DateTime dt = oldUt + ts;
-                    oldUpdateTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
+                    newUpdateTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
                 }
                 if (radioButtonUpdateFromCreate.Checked == true)
                 {
-                    oldUpdateTime = item.SubItems[def.lveOldCTime].Text;
+                    newUpdateTime = item.SubItems[def.lveOldCTime].Text;
                 }
                 if (radioButtonUpdateFromTake.Checked == true)
                 {
                     if (item.SubItems[def.lveOldTTime].Text != "")
                     {
-                        oldUpdateTime = item.SubItems[def.lveOldTTime].Text;
+                        newUpdateTime = item.SubItems[def.lveOldTTime].Text;
                     }
                 }
                 if (radioButtonUpdateSetNewTime.Checked == true)
                 {
-                    oldUpdateTime = groupUTime;
+                    newUpdateTime = groupUTime;
                 }
                 if (radioButtonUpdateSetOldTime.Checked == true)
                 {
-                    oldUpdateTime = groupUTime;
+                    newUpdateTime = groupUTime;
                 }
                 // A shooting time is only changed when the item already has one. Items without one
                 // keep an empty value whatever option is chosen.
-                if (oldTakeTime != "")
+                if (newTakeTime != "")
                 {
                     if (radioButtonTakeCalendar.Checked == true)
                     {
-                        oldTakeTime = dateTimePickerTake.Value.ToString(fRename.Properties.Resources.TimeFormat);
+                        newTakeTime = dateTimePickerTake.Value.ToString(fRename.Properties.Resources.TimeFormat);
                     }
                     if (radioButtonTakeShiftTime.Checked == true)
                     {
@@ -310,16 +310,16 @@ namespace fRename
                             TimeSpan ts = new TimeSpan((Int32)numericUpDownTakeShiftTime.Value, (Int32)numericUpDownTakeShiftMinutes.Value, (Int32)numericUpDownTakeShiftSecond.Value);
                             DateTime oldTt = System.DateTime.ParseExact(item.SubItems[def.lveOldTTime].Text, fRename.Properties.Resources.TimeFormat, null);
                             DateTime dt = oldTt + ts;
-                            oldTakeTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
+                            newTakeTime = dt.ToString(fRename.Properties.Resources.TimeFormat);
                         }
                     }
                     if (radioButtonTakeFromCreate.Checked == true)
                     {
-                        oldTakeTime = item.SubItems[def.lveOldCTime].Text;
+                        newTakeTime = item.SubItems[def.lveOldCTime].Text;
                     }
                     if (radioButtonTakeFromUpdate.Checked == true)
                     {
-                        oldTakeTime = item.SubItems[def.lveOldUTime].Text;
+                        newTakeTime = item.SubItems[def.lveOldUTime].Text;
                     }
                 }
                 // The outer check box turns on changing the attribute. The Attr check box gives
@@ -328,33 +328,33 @@ namespace fRename
                 {
                     if (checkBoxAttrA.Checked == true)
                     {
-                        oldArchive = "A";
+                        newArchive = "A";
                     }
                     else
                     {
-                        oldArchive = "";
+                        newArchive = "";
                     }
                 }
                 if (this.checkBoxHidden.Checked == true)
                 {
                     if (checkBoxAttrH.Checked == true)
                     {
-                        oldHidden = "H";
+                        newHidden = "H";
                     }
                     else
                     {
-                        oldHidden = "";
+                        newHidden = "";
                     }
                 }
                 if (this.checkBoxReadOnly.Checked == true)
                 {
                     if (checkBoxAttrR.Checked == true)
                     {
-                        oldReadOnly = "R";
+                        newReadOnly = "R";
                     }
                     else
                     {
-                        oldReadOnly = "";
+                        newReadOnly = "";
                     }
                 }
             }
@@ -404,13 +404,13 @@ namespace fRename
             // then the name already existing in a different target folder, then the dummy entry.
             if (item.SubItems[def.lveOldName].Text == newFileName
              && item.SubItems[def.lveOldPath].Text == newPath
-             && item.SubItems[def.lveOldCTime].Text == oldCreateTime
-             && item.SubItems[def.lveOldUTime].Text == oldUpdateTime
-             && item.SubItems[def.lveOldTTime].Text == oldTakeTime
-             && item.SubItems[def.lveOldA].Text == oldArchive
-             && item.SubItems[def.lveOldD].Text == oldNotIndexed
-             && item.SubItems[def.lveOldH].Text == oldHidden
-             && item.SubItems[def.lveOldR].Text == oldReadOnly)
+             && item.SubItems[def.lveOldCTime].Text == newCreateTime
+             && item.SubItems[def.lveOldUTime].Text == newUpdateTime
+             && item.SubItems[def.lveOldTTime].Text == newTakeTime
+             && item.SubItems[def.lveOldA].Text == newArchive
+             && item.SubItems[def.lveOldD].Text == newDirectory
+             && item.SubItems[def.lveOldH].Text == newHidden
+             && item.SubItems[def.lveOldR].Text == newReadOnly)
             {
                 item.ImageIndex = 5;
             }
@@ -451,13 +451,13 @@ namespace fRename
 
             item.SubItems[def.lveNewName].Text = newFileName;
             item.SubItems[def.lveNewPath].Text = newPath;
-            item.SubItems[def.lveNewCTime].Text = oldCreateTime;
-            item.SubItems[def.lveNewUTime].Text = oldUpdateTime;
-            item.SubItems[def.lveNewTTime].Text = oldTakeTime;
-            item.SubItems[def.lveNewA].Text = oldArchive;
-            item.SubItems[def.lveNewD].Text = oldNotIndexed;
-            item.SubItems[def.lveNewH].Text = oldHidden;
-            item.SubItems[def.lveNewR].Text = oldReadOnly;
+            item.SubItems[def.lveNewCTime].Text = newCreateTime;
+            item.SubItems[def.lveNewUTime].Text = newUpdateTime;
+            item.SubItems[def.lveNewTTime].Text = newTakeTime;
+            item.SubItems[def.lveNewA].Text = newArchive;
+            item.SubItems[def.lveNewD].Text = newDirectory;
+            item.SubItems[def.lveNewH].Text = newHidden;
+            item.SubItems[def.lveNewR].Text = newReadOnly;
 
         }
         #endregion
