@@ -44,7 +44,6 @@ namespace fRename
 
                 //--- logfile load 処理
                 string sLine;
-                string sSep = ",";
                 string[] sArray;
 
                 // The file is decoded with the system ANSI code page (Encoding.Default). The log
@@ -53,11 +52,11 @@ namespace fRename
                 System.IO.StreamReader reader = new System.IO.StreamReader(this.openFileDialogLogFile.FileName, System.Text.Encoding.Default);
 
                 //--- 先頭行の読込（先頭行は、ログファイルかを識別）
-                string s = reader.ReadLine();
+                string header = reader.ReadLine();
                 // The first line must equal the resource marker exactly, with no trimming or case
                 // folding. The table was already cleared above, so a rejected file leaves no log
                 // loaded.
-                if (s != Properties.Resources.CheckRecordLogFile)
+                if (header != Properties.Resources.CheckRecordLogFile)
                 {
                     // The reader is closed before the message box, so the file is not held open
                     // while the error is shown.
@@ -91,39 +90,39 @@ namespace fRename
                         // or bool.Parse cannot read throws a FormatException. Either is caught below
                         // and the whole file is refused.
                         Microsoft.VisualBasic.FileIO.TextFieldParser parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(new System.IO.StringReader(sLine));
-                        parser.SetDelimiters(sSep);
+                        parser.SetDelimiters(",");
                         parser.TrimWhiteSpace = false;
                         sArray = parser.ReadFields(); //カンマで区切って配列に格納する
 
                         // The argument order here must match the column order of DataTableLog and the
                         // order in which the log is written. Index 0 and index 3 are integers, indexes
                         // 5 to 11 are the booleans "True"/"False", and the rest are kept as text.
-                        this.g_dsLog.DataTableLog.AddDataTableLogRow(int.Parse(sArray[0]),      // listIndex
-                                                                            sArray[1],          // oldFullPath
-                                                                            sArray[2],          // newNameNowTime
-                                                                            int.Parse(sArray[3]),// oldSize
-                                                                            sArray[4],          // oldWriteTime
-                                                                            bool.Parse(sArray[5]),// setCreateTime;
-                                                                            bool.Parse(sArray[6]),// setUpdateTime;
-                                                                            bool.Parse(sArray[7]),// setTakeTime;
-                                                                            bool.Parse(sArray[8]),// setCreateTimeShift;
-                                                                            bool.Parse(sArray[9]),// setUpdateTimeShift;
-                                                                            bool.Parse(sArray[10]),// setTakeTimeShift
-                                                                            bool.Parse(sArray[11]),// setAttribute;
-                                                                            sArray[12],         // oldAttrRead;
-                                                                            sArray[13],         // oldAttrWrite;
-                                                                            sArray[14],         // oldAttrExe;
-                                                                            sArray[15],         // newAttrRead;
-                                                                            sArray[16],         // newAttrWrite;
-                                                                            sArray[17],         // newAttrExe;
-                                                                            sArray[18],         // newCreateTime;
-                                                                            sArray[19],         // oldCreateTime;
-                                                                            sArray[20],         // newUpdateTime;
-                                                                            sArray[21],         // oldUpdateTime;
-                                                                            sArray[22],         // newTakeTime;
-                                                                            sArray[23],         // oldTakeTime;
-                                                                            sArray[24],         // newAccessTime;
-                                                                            sArray[25]);        // oldAccessTime
+                        this.g_dsLog.DataTableLog.AddDataTableLogRow(int.Parse(sArray[0]),      // NO
+                                                                            sArray[1],          // Type
+                                                                            sArray[2],          // Result
+                                                                            int.Parse(sArray[3]),// Code
+                                                                            sArray[4],          // CName
+                                                                            bool.Parse(sArray[5]),// FFile
+                                                                            bool.Parse(sArray[6]),// FCTime
+                                                                            bool.Parse(sArray[7]),// FUTime
+                                                                            bool.Parse(sArray[8]),// FTTime
+                                                                            bool.Parse(sArray[9]),// FA
+                                                                            bool.Parse(sArray[10]),// FH
+                                                                            bool.Parse(sArray[11]),// FR
+                                                                            sArray[12],         // OldPath
+                                                                            sArray[13],         // OldCTime
+                                                                            sArray[14],         // OldUTime
+                                                                            sArray[15],         // OldTTime
+                                                                            sArray[16],         // OldA
+                                                                            sArray[17],         // OldH
+                                                                            sArray[18],         // OldR
+                                                                            sArray[19],         // NewPath
+                                                                            sArray[20],         // NewCTime
+                                                                            sArray[21],         // NewUTime
+                                                                            sArray[22],         // NewTTime
+                                                                            sArray[23],         // NewA
+                                                                            sArray[24],         // NewH
+                                                                            sArray[25]);        // NewR
                     }
                     // All rows are loaded before Undo starts, so the log dialog shows the whole file
                     // at once.
@@ -176,14 +175,14 @@ namespace fRename
             DlgLogList dlgLog = new DlgLogList(this.g_dsLog, savePath, this.g_finishTime);
 
             //--- ダイアログ画面 表示
-            DialogResult result1;
+            DialogResult result;
             // The dialog is modal, so the files are not touched until it closes.
-            result1 = dlgLog.ShowDialog();
+            result = dlgLog.ShowDialog();
             dlgLog.Dispose();
 
             // Only Yes runs the undo. Any other result leaves the files as they are, and the log
             // stays in memory.
-            if (result1 == DialogResult.Yes) //--- undo 実行 or csv 保存
+            if (result == DialogResult.Yes) //--- undo 実行 or csv 保存
             {
                 //--- ファイル名の変更処理
                 this.undoFile();
@@ -270,7 +269,7 @@ namespace fRename
         /// radioButtonModeExtension Checked : 変更 [ 拡張子 ] の場合、各オプションの 有効化 / 無効化
         /// </summary>
         /// <remarks>
-        /// [ 拡張子 ] remeber 
+        /// [ 拡張子 ] remember 
         /// サイズ、更新日時、作成日時、アクセス日時は 拡張子ではないのに、拡張子置換で有効化される
         /// (サイズが 拡張子 と解釈しているのは、[.]がないのが、ファイル拡張子なしと見えて検索するため)
         /// とりあえず注意書き、報告としておく
