@@ -520,7 +520,7 @@ namespace fRename
         void listViewFile_KeyDown(object sender, KeyEventArgs e)
         {
             // F2 starts a rename, matching the Explorer shortcut.
-            if (e.KeyCode == Keys.F2 /*F2*/)
+            if (e.KeyCode == Keys.F2)
             {
                 toolStripButtonFileRename_Click(null,null);
             }
@@ -628,8 +628,8 @@ namespace fRename
                     comboBoxOldFolder.Text = comboBoxOldFolder.Text + "\\" + item.SubItems[def.lvfName].Text;
                     // A simulated Enter key (character 13) makes the folder box load the new path
                     // as if typed.
-                    KeyPressEventArgs temp = new KeyPressEventArgs((char)13);
-                    comboBoxOldFolder_KeyPress(null, temp);
+                    KeyPressEventArgs enterKey = new KeyPressEventArgs('\r');
+                    comboBoxOldFolder_KeyPress(null, enterKey);
                     break;
                 }
                 else
@@ -653,8 +653,8 @@ namespace fRename
             if (path != "" && Directory.Exists(path) == true)
             {
                 comboBoxOldFolder.Text = path;
-                KeyPressEventArgs temp = new KeyPressEventArgs((char)13);
-                comboBoxOldFolder_KeyPress(null, temp);
+                KeyPressEventArgs enterKey = new KeyPressEventArgs('\r');
+                comboBoxOldFolder_KeyPress(null, enterKey);
                 // The entry is removed only after the folder has been opened.
                 deleteFolderList();
             }
