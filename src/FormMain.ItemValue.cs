@@ -985,15 +985,15 @@ namespace fRename
             }
 
             /// <summary>
-            /// Resets every setting to its default. With mode false the two folder paths are kept
+            /// Resets every setting to its default. With resetFolders false the two folder paths are kept
             /// and everything else is reset, and checkRecord is always cleared.
             /// </summary>
-            public void init(bool mode)
+            public void init(bool resetFolders)
             {
                 this.m_checkRecord = "";
 
                 // フォルダパスコンボボックス
-                if (mode == true)
+                if (resetFolders == true)
                 {
                     // Both folders default to the executable's folder.
                     this.m_oldFolderPath = Application.StartupPath;
@@ -1318,13 +1318,13 @@ namespace fRename
                 // Setting NumericUpDown.Value outside the control's Minimum and Maximum throws
                 // ArgumentOutOfRangeException. Values restored from a file must therefore fit the
                 // ranges set on the form.
-                main.numericUpDownStartNumber.Value = (decimal)m_startNumber;
-                main.numericUpDownDigitNumber.Value = (decimal)m_digitNumber;
-                main.numericUpDownIncNumber.Value = (decimal)m_incNumber;
-                main.numericUpDownStartSubNumber.Value = (decimal)m_startSubNumber;
-                main.numericUpDownDigitSubNumber.Value = (decimal)m_digitSubNumber;
-                main.numericUpDownIncSubNumber.Value = (decimal)m_incSubNumber;
-                main.numericUpDownMaxSubNumber.Value = (decimal)m_maxSubNumber;
+                main.numericUpDownStartNumber.Value = m_startNumber;
+                main.numericUpDownDigitNumber.Value = m_digitNumber;
+                main.numericUpDownIncNumber.Value = m_incNumber;
+                main.numericUpDownStartSubNumber.Value = m_startSubNumber;
+                main.numericUpDownDigitSubNumber.Value = m_digitSubNumber;
+                main.numericUpDownIncSubNumber.Value = m_incSubNumber;
+                main.numericUpDownMaxSubNumber.Value = m_maxSubNumber;
                 foreach (RadioButton radio in main.groupBoxInsOldFileName.Controls)
                 {
                     if (this.m_insOldFileName == radio.TabIndex)
@@ -1351,17 +1351,17 @@ namespace fRename
                 main.checkBoxGroupMode.Checked = this.m_groupMode;
 
                 main.checkBoxReplace.Checked = this.m_replace;
-                main.numericUpDownReplacePos.Value = (decimal)m_replacePos;
-                main.numericUpDownReplaceSize.Value = (decimal)m_replaceSize;
+                main.numericUpDownReplacePos.Value = m_replacePos;
+                main.numericUpDownReplaceSize.Value = m_replaceSize;
                 main.comboBoxReplace.Text = this.m_replaceString;
 
                 main.checkBoxInsert.Checked = this.m_insert;
-                main.numericUpDownInsertPos.Value = (decimal)m_insertPos;
+                main.numericUpDownInsertPos.Value = m_insertPos;
                 main.comboBoxInsert.Text = this.m_insertString;
 
                 main.checkBoxDelete.Checked = this.m_delete;
-                main.numericUpDownDeletePos.Value = (decimal)m_deletePos;
-                main.numericUpDownDeleteSize.Value = (decimal)m_deleteSize;
+                main.numericUpDownDeletePos.Value = m_deletePos;
+                main.numericUpDownDeleteSize.Value = m_deleteSize;
 
 
                 //詳細情報
@@ -1401,9 +1401,9 @@ namespace fRename
                         radio.Checked = true;
                     }
                 }
-                main.numericUpDownCreateShiftTime.Value = (decimal)m_createShiftTime;
-                main.numericUpDownCreateShiftMinutes.Value = (decimal)m_createShiftMinutes;
-                main.numericUpDownCreateShiftSecond.Value = (decimal)m_createShiftSecond;
+                main.numericUpDownCreateShiftTime.Value = m_createShiftTime;
+                main.numericUpDownCreateShiftMinutes.Value = m_createShiftMinutes;
+                main.numericUpDownCreateShiftSecond.Value = m_createShiftSecond;
 
                 foreach (RadioButton radio in main.groupBoxUpdateTime.Controls)
                 {
@@ -1412,9 +1412,9 @@ namespace fRename
                         radio.Checked = true;
                     }
                 }
-                main.numericUpDownUpdateShiftTime.Value = (decimal)m_updateShiftTime;
-                main.numericUpDownUpdateShiftMinutes.Value = (decimal)m_updateShiftMinutes;
-                main.numericUpDownUpdateShiftSecond.Value = (decimal)m_updateShiftSecond;
+                main.numericUpDownUpdateShiftTime.Value = m_updateShiftTime;
+                main.numericUpDownUpdateShiftMinutes.Value = m_updateShiftMinutes;
+                main.numericUpDownUpdateShiftSecond.Value = m_updateShiftSecond;
 
                 foreach (RadioButton radio in main.groupBoxTakeTime.Controls)
                 {
@@ -1423,9 +1423,9 @@ namespace fRename
                         radio.Checked = true;
                     }
                 }
-                main.numericUpDownTakeShiftTime.Value = (decimal)m_takeShiftTime;
-                main.numericUpDownTakeShiftMinutes.Value = (decimal)m_takeShiftMinutes;
-                main.numericUpDownTakeShiftSecond.Value = (decimal)m_takeShiftSecond;
+                main.numericUpDownTakeShiftTime.Value = m_takeShiftTime;
+                main.numericUpDownTakeShiftMinutes.Value = m_takeShiftMinutes;
+                main.numericUpDownTakeShiftSecond.Value = m_takeShiftSecond;
 
                 //属性
                 main.checkBoxArchive.Checked = this.m_checkArchive;
