@@ -104,7 +104,6 @@ namespace fRename
                 main.comboBoxExtension.Items.Clear();
                 main.comboBoxOldString.Items.Clear();
                 main.comboBoxNewString.Items.Clear();
-                main.comboBoxOldString.Items.Clear();
                 main.comboBoxMark.Items.Clear();
                 main.comboBoxMark.Text = "-";
                 main.comboBoxReplace.Items.Clear();
@@ -309,12 +308,12 @@ namespace fRename
             public void load(string path)
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(historyValue));
-                historyValue option;
+                historyValue history;
                 using (FileStream fs = new FileStream(path, System.IO.FileMode.Open))
                 {
-                    option = (historyValue)serializer.Deserialize(fs);
+                    history = (historyValue)serializer.Deserialize(fs);
                 }
-                if (option.m_checkRecord != Properties.Resources.CheckRecordHistoryFile)
+                if (history.m_checkRecord != Properties.Resources.CheckRecordHistoryFile)
                 {
                     MessageBox.Show(Properties.Resources.Code38, Properties.Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -322,17 +321,17 @@ namespace fRename
                 // The arrays from the file replace the current ones outright, while m_num is kept.
                 // setValue reads indexes 0 to m_num-1, so each loaded array needs at least m_num
                 // entries.
-                m_oldFolder = option.m_oldFolder;
-                m_newFolder = option.m_newFolder;
-                m_wildCard = option.m_wildCard;
-                m_fileNameForth = option.m_fileNameForth;
-                m_fileNameBack = option.m_fileNameBack;
-                m_extension = option.m_extension;
-                m_oldString = option.m_oldString;
-                m_newString = option.m_newString;
-                m_mark = option.m_mark;
-                m_replace = option.m_replace;
-                m_insert = option.m_insert;
+                m_oldFolder = history.m_oldFolder;
+                m_newFolder = history.m_newFolder;
+                m_wildCard = history.m_wildCard;
+                m_fileNameForth = history.m_fileNameForth;
+                m_fileNameBack = history.m_fileNameBack;
+                m_extension = history.m_extension;
+                m_oldString = history.m_oldString;
+                m_newString = history.m_newString;
+                m_mark = history.m_mark;
+                m_replace = history.m_replace;
+                m_insert = history.m_insert;
             }
         }
     }
@@ -392,8 +391,8 @@ namespace fRename
             {
                 string line = "";
                 StreamReader sr = new StreamReader(path, System.Text.Encoding.GetEncoding("shift_jis"));
-                string buf = sr.ReadLine();
-                if (buf != Properties.Resources.CheckRecordSettingFile)
+                string header = sr.ReadLine();
+                if (header != Properties.Resources.CheckRecordSettingFile)
                 {
                     sr.Close();
                     MessageBox.Show(Properties.Resources.Code42, Properties.Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -402,8 +401,6 @@ namespace fRename
                 }
                 // selectKey is taken as written and is not checked against the loaded keys.
                 m_selectKey = sr.ReadLine();
-                string csvBuf = ",";
-                char[] csvDot = csvBuf.ToCharArray();
 
                 while (sr.Peek() >= 0)
                 {
@@ -412,7 +409,7 @@ namespace fRename
                     // The text before the first comma is the key and the text after it is the
                     // path; further commas cut the path short. Every line needs a comma, because
                     // splitBuf[1] is read for each key other than the default one.
-                    string[] splitBuf = line.Split(csvDot);
+                    string[] splitBuf = line.Split(',');
                     // The default profile is rebuilt from the startup path whatever path the file
                     // holds.
                     if (splitBuf[0] == Properties.Resources.DefaultSettingName)
@@ -689,11 +686,11 @@ namespace fRename
                 }
             }
             /// <summary>
-            /// Returns the log folder to use. When message is true it warns about each fallback. It
+            /// Returns the log folder to use. When showMessage is true it warns about each fallback. It
             /// always returns an existing folder, creating the default one under the startup path
             /// if needed.
             /// </summary>
-            public string checkLogFolderPath(bool message) //ログが保存されるフォルダのパスを返す
+            public string checkLogFolderPath(bool showMessage) //ログが保存されるフォルダのパスを返す
             {
                 string path;
                 if (m_logFolder) path = m_logFolderPath;//ユーザがログフォルダを指定した場合
@@ -703,15 +700,15 @@ namespace fRename
                     path = Application.StartupPath + "\\" + Properties.Resources.DefaultLogFolder;
                 }
                 // A user folder that has vanished falls back to the default folder, with an error
-                // message when message is true.
+                // message when showMessage is true.
                 if (!Directory.Exists(path))
                 {
-                    if (message) MessageBox.Show(Properties.Resources.Code11, Properties.Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (showMessage) MessageBox.Show(Properties.Resources.Code11, Properties.Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     path = Application.StartupPath + "\\" + Properties.Resources.DefaultLogFolder;
                     //ログフォルダが存在しない場合
                     if (!Directory.Exists(path))
                     {
-                        if (message) MessageBox.Show(Properties.Resources.Code31, Properties.Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        if (showMessage) MessageBox.Show(Properties.Resources.Code31, Properties.Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         // Only the default folder is ever created here. A missing user-chosen
                         // folder is never created; the default is used in its place.
                         Directory.CreateDirectory(path);
