@@ -531,7 +531,7 @@ namespace fRename
 
         #endregion
 
-        private string g_logFilePath;                               //  ファイルパス
+        private string g_logFolderPath;                             //  保存先フォルダ
         private System.DateTime g_finishTime;                       //  変換終了時間
     }
 }

@@ -29,7 +29,7 @@ namespace fRename
             this.labelFailure.Text = String.Format("{0:#,0}", count.failure + count.skip);      //  変換未実施＋変換失敗件数
 
             //  保存先とログ名
-            this.g_logFilePath = path;
+            this.g_logFolderPath = path;
             this.g_finishTime = finishTime;
             this.Text = Properties.Resources.DlgTitleLogList + " " + this.g_finishTime.ToString(Properties.Resources.TimeFormat);
         }
@@ -60,7 +60,7 @@ namespace fRename
             this.labelFailure.Text = "";
 
             //  保存先とログ名
-            this.g_logFilePath = path;
+            this.g_logFolderPath = path;
             this.g_finishTime = finishTime;
             this.Text = Properties.Resources.DlgTitleLogList + " " + this.g_finishTime.ToString(Properties.Resources.TimeFormat);
         }
@@ -88,7 +88,7 @@ namespace fRename
             int i = 0;
 
             //  フォルダがなければ警告
-            if (Directory.Exists(this.g_logFilePath) == false)
+            if (Directory.Exists(this.g_logFolderPath) == false)
             {
                 // When the given folder is missing, the log goes to a folder under the
                 // executable's directory instead, and that path is kept for later saves from this
@@ -96,11 +96,11 @@ namespace fRename
                 MessageBox.Show(Properties.Resources.Code11, Properties.Resources.TitleError, MessageBoxButtons.OK, MessageBoxIcon.Error);    //  エラー
 
                 //  実行ファイルと同じ階層にログファイルを作成
-                this.g_logFilePath = Application.StartupPath + "\\" + Properties.Resources.DefaultLogFolder;
-                if (Directory.Exists(this.g_logFilePath) == false)
+                this.g_logFolderPath = Application.StartupPath + "\\" + Properties.Resources.DefaultLogFolder;
+                if (Directory.Exists(this.g_logFolderPath) == false)
                 {
                     MessageBox.Show(Properties.Resources.Code31, Properties.Resources.TitleExclamation, MessageBoxButtons.OK, MessageBoxIcon.Warning);  //  警告
-                    Directory.CreateDirectory(this.g_logFilePath);                       //  実行ファイルと同じ階層にフォルダ作成
+                    Directory.CreateDirectory(this.g_logFolderPath);                       //  実行ファイルと同じ階層にフォルダ作成
                 }
             }
             //  ファイル名
@@ -110,7 +110,7 @@ namespace fRename
             StreamWriter writer = null;
             try
             {
-                writer = new StreamWriter(this.g_logFilePath + "\\" + fileBuf, false, Encoding.Default);
+                writer = new StreamWriter(this.g_logFolderPath + "\\" + fileBuf, false, Encoding.Default);
 
                 //  ヘッダー
                 writer.WriteLine(Properties.Resources.CheckRecordLogFile);

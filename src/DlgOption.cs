@@ -89,8 +89,6 @@ namespace fRename
 
         private FormMain main;
 
-        private int setTakeTimeOld;
-
         /// <summary>
         /// 後で使用しないすべてのリソースをクリーンアップします。
         /// </summary>
@@ -1675,19 +1673,19 @@ namespace fRename
             }
 
             // 撮影日時の取得設定
-            int setTakeTimeVal = 0;
+            int selectedTakeTime = 0;
             // This reads the selected TabIndex before getValue overwrites g_option.setTakeTime,
             // because the comparison below needs the old value.
             foreach (RadioButton button in this.groupBoxSetTakeTime.Controls)
             {
                 if (button.Checked)
                 {
-                    setTakeTimeVal = button.TabIndex;
+                    selectedTakeTime = button.TabIndex;
                 }
             }
             // The flag is raised only when the take-time source differs from the stored value. The
             // constructor cleared it, so it reports a change made in this dialog session.
-            if (setTakeTimeVal != this.main.g_option.setTakeTime)
+            if (selectedTakeTime != this.main.g_option.setTakeTime)
             {
                 this.main.g_option.flgTakeTime = true;
             }

@@ -93,7 +93,6 @@ namespace fRename
 			catch (ArgumentException)
 			{
 				stream.Close();
-				return;
 			}
 		}
 	}
