@@ -867,7 +867,7 @@ namespace fRename
 			this.ToolStripMenuItemCMListDeleteAll,
 			this.toolStripSeparator21,
 			this.ToolStripMenuItemCMListTop,
-			this.ToolStripMenuItemListUp,
+			this.ToolStripMenuItemCMListUp,
 			this.ToolStripMenuItemCMListInsert,
 			this.ToolStripMenuItemCMListDown,
 			this.ToolStripMenuItemCMListBottom,
@@ -907,14 +907,14 @@ namespace fRename
 			this.ToolStripMenuItemCMListTop.Text = "先頭へ移動";
 			this.ToolStripMenuItemCMListTop.Click += new System.EventHandler(this.toolStripButtonListTop_Click);
 			// 
-			// ToolStripMenuItemListUp
+			// ToolStripMenuItemCMListUp
 			// 
-			this.ToolStripMenuItemListUp.Image = global::fRename.Properties.Resources.ItemUp;
-			this.ToolStripMenuItemListUp.ImageTransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-			this.ToolStripMenuItemListUp.Name = "ToolStripMenuItemListUp";
-			this.ToolStripMenuItemListUp.Size = new System.Drawing.Size(196, 22);
-			this.ToolStripMenuItemListUp.Text = "ひとつ上へ移動";
-			this.ToolStripMenuItemListUp.Click += new System.EventHandler(this.toolStripButtonListUp_Click);
+			this.ToolStripMenuItemCMListUp.Image = global::fRename.Properties.Resources.ItemUp;
+			this.ToolStripMenuItemCMListUp.ImageTransparentColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+			this.ToolStripMenuItemCMListUp.Name = "ToolStripMenuItemCMListUp";
+			this.ToolStripMenuItemCMListUp.Size = new System.Drawing.Size(196, 22);
+			this.ToolStripMenuItemCMListUp.Text = "ひとつ上へ移動";
+			this.ToolStripMenuItemCMListUp.Click += new System.EventHandler(this.toolStripButtonListUp_Click);
 			// 
 			// ToolStripMenuItemCMListInsert
 			// 

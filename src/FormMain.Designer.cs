@@ -172,7 +172,7 @@ namespace fRename
             this.ToolStripMenuItemCMListDeleteAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator21 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripMenuItemCMListTop = new System.Windows.Forms.ToolStripMenuItem();
-            this.ToolStripMenuItemListUp = new System.Windows.Forms.ToolStripMenuItem();
+            this.ToolStripMenuItemCMListUp = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemCMListInsert = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemCMListDown = new System.Windows.Forms.ToolStripMenuItem();
             this.ToolStripMenuItemCMListBottom = new System.Windows.Forms.ToolStripMenuItem();
@@ -1169,7 +1169,7 @@ namespace fRename
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemCMListDeleteAll;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator21;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemCMListTop;
-        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemListUp;
+        private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemCMListUp;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemCMListInsert;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemCMListDown;
         private System.Windows.Forms.ToolStripMenuItem ToolStripMenuItemCMListBottom;
